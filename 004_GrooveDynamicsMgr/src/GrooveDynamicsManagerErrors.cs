@@ -1,0 +1,72 @@
+/*
+ * Holds the sync engine's error codes in two forms side by side. Each ITF_ member is a small
+ * offset starting at 0, and the DYNAMICSMGR_E_ member with the same suffix is the full negative
+ * 32-bit code. The pairs are interleaved, so the declared order is not numeric order.
+ */
+namespace GrooveDynamicsMgr
+{
+    public enum GrooveDynamicsManagerErrors
+    {
+        /// <summary>
+        /// Because ITF_NEWER_VERSION is 0, an unassigned variable of this enum or a cast of 0 reads
+        /// as this member, not as a success value.
+        /// </summary>
+        ITF_NEWER_VERSION = 0,
+        /// <summary>
+        /// Each negative code equals -2147220992 plus its ITF_ offset. For example,
+        /// ITF_DELTA_NOT_FOUND is 6, so DYNAMICSMGR_E_DELTA_NOT_FOUND is -2147220992 + 6 =
+        /// -2147220986.
+        /// </summary>
+        DYNAMICSMGR_E_NEWER_VERSION = -2147220992,
+        ITF_COMMAND_EXECUTION_BLOCKED = 1,
+        DYNAMICSMGR_E_COMMAND_EXECUTION_BLOCKED = -2147220991,
+        ITF_INVALID_ENDPOINT = 2,
+        DYNAMICSMGR_E_INVALID_ENDPOINT = -2147220990,
+        ITF_DUPLICATE_DELTA_SEQUENCE = 3,
+        DYNAMICSMGR_E_DUPLICATE_DELTA_SEQUENCE = -2147220989,
+        ITF_NO_DELTA_TO_UNDO = 4,
+        DYNAMICSMGR_E_NO_DELTA_TO_UNDO = -2147220988,
+        ITF_NO_DELTA_TO_REDO = 5,
+        DYNAMICSMGR_E_NO_DELTA_TO_REDO = -2147220987,
+        ITF_DELTA_NOT_FOUND = 6,
+        DYNAMICSMGR_E_DELTA_NOT_FOUND = -2147220986,
+        ITF_DELTA_DISABLED = 7,
+        DYNAMICSMGR_E_DELTA_DISABLED = -2147220985,
+        ITF_IDLE_NOTIFY_NOT_FOUND = 8,
+        DYNAMICSMGR_E_IDLE_NOTIFY_NOT_FOUND = -2147220984,
+        ITF_ENDPOINT_NOT_FOUND = 9,
+        DYNAMICSMGR_E_ENDPOINT_NOT_FOUND = -2147220983,
+        ITF_USER_DEVICE_NOT_FOUND = 10,
+        DYNAMICSMGR_E_USER_DEVICE_NOT_FOUND = -2147220982,
+        ITF_USER_ENDPOINT_NOT_FOUND = 11,
+        DYNAMICSMGR_E_USER_ENDPOINT_NOT_FOUND = -2147220981,
+        ITF_DELTA_DEPENDENCY_NOT_FOUND = 12,
+        DYNAMICSMGR_E_DELTA_DEPENDENCY_NOT_FOUND = -2147220980,
+        ITF_INVALID_COMMAND_IN_DELTA = 13,
+        DYNAMICSMGR_E_INVALID_COMMAND_IN_DELTA = -2147220979,
+        ITF_INVITE_NOT_FOUND = 14,
+        DYNAMICSMGR_E_INVITE_NOT_FOUND = -2147220978,
+        ITF_ENDPOINT_ALREADY_EXISTS = 15,
+        DYNAMICSMGR_E_ENDPOINT_ALREADY_EXISTS = -2147220977,
+        ITF_DELTA_ALREADY_SUBMITTED = 16,
+        DYNAMICSMGR_E_DELTA_ALREADY_SUBMITTED = -2147220976,
+        ITF_ALREADY_EXECUTING_DELTA = 17,
+        DYNAMICSMGR_E_ALREADY_EXECUTING_DELTA = -2147220975,
+        ITF_UNABLE_TO_CREATE_DISSEMINATE_ENDPOINT_CONTEXT = 18,
+        DYNAMICSMGR_E_UNABLE_TO_CREATE_DISSEMINATE_ENDPOINT_CONTEXT = -2147220974,
+        ITF_UNABLE_TO_EXECUTE_COMMAND = 19,
+        DYNAMICSMGR_E_UNABLE_TO_EXECUTE_COMMAND = -2147220973,
+        ITF_UNABLE_TO_OPEN_PURGE_INFO_ELEMENT = 20,
+        DYNAMICSMGR_E_UNABLE_TO_OPEN_PURGE_INFO_ELEMENT = -2147220972,
+        ITF_TRANSACTION_NOT_STARTED = 21,
+        DYNAMICSMGR_E_TRANSACTION_NOT_STARTED = -2147220971,
+        ITF_COMMAND_TYPES_MISMATCH = 22,
+        DYNAMICSMGR_E_COMMAND_TYPES_MISMATCH = -2147220970,
+        ITF_DELTA_NOT_ASYNC = 23,
+        /// <summary>
+        /// The offsets run without gaps from 0 to 23, so the last pair ends at -2147220992 + 23 =
+        /// -2147220969.
+        /// </summary>
+        DYNAMICSMGR_E_DELTA_NOT_ASYNC = -2147220969
+    }
+}

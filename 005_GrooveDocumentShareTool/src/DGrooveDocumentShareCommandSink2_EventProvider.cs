@@ -1,0 +1,142 @@
+namespace GrooveDocumentShareTool
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+
+    /// <summary>
+    /// Sink helper for the second sink interface; it has one callback, and each instance holds one
+    /// handler and the cookie from its own Advise.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class DGrooveDocumentShareCommandSink2_SinkHelper : DGrooveDocumentShareCommandSink2
+    {
+        public DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler m_OnChangeFileContents2Delegate;
+        /// <summary>
+        /// Cookie from Advise that remove gives to Unadvise for this helper.
+        /// </summary>
+        public Int32 m_dwCookie;
+
+        public void OnChangeFileContents2(IGrooveDocumentShareEngine pEngine , string bstrResourceName , string bstrNewTempFilePath , Boolean bDeferred )
+        {
+            if( m_OnChangeFileContents2Delegate != null )
+            {
+                m_OnChangeFileContents2Delegate( pEngine, bstrResourceName, bstrNewTempFilePath, bDeferred );
+                return;
+            }
+        }
+
+        internal DGrooveDocumentShareCommandSink2_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnChangeFileContents2Delegate = null;
+        }
+    }
+    
+    internal sealed partial class DGrooveDocumentShareCommandSink2_EventProvider : DGrooveDocumentShareCommandSink2_Event , IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Finds the connection point for the second sink interface by this GUID, separate from the
+        /// first provider's, and starts an empty helper list; runs only while no connection point
+        /// is held.
+        /// </summary>
+        void Init()
+        {
+            IConnectionPoint pConnectionPoint = null;
+            Guid tmpGuid = new System.Guid(new Byte[] {
+                                                      0x0E,
+                                                      0x9E,
+                                                      0x4A,
+                                                      0xFF,
+                                                      0x1A,
+                                                      0x16,
+                                                      0x76,
+                                                      0x44,
+                                                      0x90,
+                                                      0xEB,
+                                                      0x81,
+                                                      0xAA,
+                                                      0x17,
+                                                      0xFA,
+                                                      0x71,
+                                                      0x66} );
+
+            m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out pConnectionPoint );
+            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        
+        /// <summary>
+        /// Each add makes and advises its own helper, so repeated adds of one handler give repeated
+        /// callbacks.
+        /// </summary>
+        public void add_OnChangeFileContents2(DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink2_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink2_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnChangeFileContents2Delegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        /// <summary>
+        /// Removes the first matching helper only; when it was the last one, the connection point
+        /// is released and the fields are reset to null so a later add starts fresh.
+        /// </summary>
+        public void remove_OnChangeFileContents2(DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink2_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink2_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnChangeFileContents2Delegate != null && tmpSinkHelper.m_OnChangeFileContents2Delegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        // The helper is dropped from the list before Unadvise, so if Unadvise
+                        // throws it is no longer tracked.
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public DGrooveDocumentShareCommandSink2_EventProvider(Object RCWofOwningObject)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)RCWofOwningObject;
+        }
+
+        /// <summary>
+        /// Cleanup goes through Finalize and then suppresses it so that it does not run a second
+        /// time.
+        /// </summary>
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize( this );
+        }
+    }
+}

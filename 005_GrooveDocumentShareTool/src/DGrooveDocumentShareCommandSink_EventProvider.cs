@@ -1,0 +1,687 @@
+namespace GrooveDocumentShareTool
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+
+    /// <summary>
+    /// Sink object handed to the COM connection point; each instance carries exactly one non-null
+    /// handler field and the cookie from its own Advise call, so every subscription is a separate
+    /// connection.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class DGrooveDocumentShareCommandSink_SinkHelper : DGrooveDocumentShareCommandSink
+    {
+        public DGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler m_OnBrowseFolderDelegate;
+        public DGrooveDocumentShareCommandSink_OnCreateFolderEventHandler m_OnCreateFolderDelegate;
+        public DGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler m_OnFolderViewStyleChangeDelegate;
+        public DGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler m_OnAddShareObjectDelegate;
+        public DGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler m_OnDeleteShareObjectDelegate;
+        public DGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler m_OnReplaceShareObjectDelegate;
+        public DGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler m_OnRenameShareObjectDelegate;
+        public DGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler m_OnFolderViewSortChangeDelegate;
+        public DGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler m_OnChangeLastModifiedTimeDelegate;
+        public DGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler m_OnChangeFileContentsDelegate;
+        public DGrooveDocumentShareCommandSink_OnConflictEventHandler m_OnConflictDelegate;
+        /// <summary>
+        /// Cookie returned by Advise for this helper; remove passes it to Unadvise, so it must stay
+        /// paired with the helper that was advised.
+        /// </summary>
+        public Int32 m_dwCookie;
+
+        public void OnBrowseFolder(IGrooveDocumentShareEngine pEngine )
+        {
+            if( m_OnBrowseFolderDelegate != null )
+            {
+                m_OnBrowseFolderDelegate( pEngine );
+                return;
+            }
+        }
+
+        public void OnCreateFolder(IGrooveDocumentShareEngine pEngine )
+        {
+            if( m_OnCreateFolderDelegate != null )
+            {
+                m_OnCreateFolderDelegate( pEngine );
+                return;
+            }
+        }
+
+        public void OnFolderViewStyleChange(IGrooveDocumentShareEngine pEngine , Int32 nNewStyle )
+        {
+            if( m_OnFolderViewStyleChangeDelegate != null )
+            {
+                m_OnFolderViewStyleChangeDelegate( pEngine, nNewStyle );
+                return;
+            }
+        }
+
+        public void OnAddShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
+        {
+            if( m_OnAddShareObjectDelegate != null )
+            {
+                m_OnAddShareObjectDelegate( pEngine, bstrName );
+                return;
+            }
+        }
+
+        public void OnDeleteShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
+        {
+            if( m_OnDeleteShareObjectDelegate != null )
+            {
+                m_OnDeleteShareObjectDelegate( pEngine, bstrName );
+                return;
+            }
+        }
+
+        public void OnReplaceShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
+        {
+            if( m_OnReplaceShareObjectDelegate != null )
+            {
+                m_OnReplaceShareObjectDelegate( pEngine, bstrName );
+                return;
+            }
+        }
+
+        public void OnRenameShareObject(IGrooveDocumentShareEngine pEngine , string bstrOldName , string bstrNewName )
+        {
+            if( m_OnRenameShareObjectDelegate != null )
+            {
+                m_OnRenameShareObjectDelegate( pEngine, bstrOldName, bstrNewName );
+                return;
+            }
+        }
+
+        public void OnFolderViewSortChange(IGrooveDocumentShareEngine pEngine , Int32 currentSortColumn , Int32 sortDirection )
+        {
+            if( m_OnFolderViewSortChangeDelegate != null )
+            {
+                m_OnFolderViewSortChangeDelegate( pEngine, currentSortColumn, sortDirection );
+                return;
+            }
+        }
+
+        public void OnChangeLastModifiedTime(IGrooveDocumentShareEngine pEngine , string bstrResourceName )
+        {
+            if( m_OnChangeLastModifiedTimeDelegate != null )
+            {
+                m_OnChangeLastModifiedTimeDelegate( pEngine, bstrResourceName );
+                return;
+            }
+        }
+
+        public void OnChangeFileContents(IGrooveDocumentShareEngine pEngine , string bstrResourceName )
+        {
+            if( m_OnChangeFileContentsDelegate != null )
+            {
+                m_OnChangeFileContentsDelegate( pEngine, bstrResourceName );
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Conflict callback has an out parameter, so unlike the void events it must assign pAction
+        /// on every path.
+        /// </summary>
+        public void OnConflict(IGrooveDocumentShareEngine pEngine , IGrooveResourceConflict resourceInfo , Int32 action , out Int32 pAction )
+        {
+            if( m_OnConflictDelegate != null )
+            {
+                m_OnConflictDelegate( pEngine, resourceInfo, action, out pAction );
+                return;
+            }
+            // With no handler attached the caller receives an action of 0 rather than an
+            // unassigned value.
+            pAction = (Int32)0;
+        }
+
+        internal DGrooveDocumentShareCommandSink_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnBrowseFolderDelegate = null;
+            m_OnCreateFolderDelegate = null;
+            m_OnFolderViewStyleChangeDelegate = null;
+            m_OnAddShareObjectDelegate = null;
+            m_OnDeleteShareObjectDelegate = null;
+            m_OnReplaceShareObjectDelegate = null;
+            m_OnRenameShareObjectDelegate = null;
+            m_OnFolderViewSortChangeDelegate = null;
+            m_OnChangeLastModifiedTimeDelegate = null;
+            m_OnChangeFileContentsDelegate = null;
+            m_OnConflictDelegate = null;
+        }
+    }
+    
+    internal sealed partial class DGrooveDocumentShareCommandSink_EventProvider : DGrooveDocumentShareCommandSink_Event , IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Looks up the connection point for the sink interface identified by this GUID and starts
+        /// an empty helper list; called only while m_ConnectionPoint is null and the lock is held.
+        /// </summary>
+        void Init()
+        {
+            IConnectionPoint pConnectionPoint = null;
+            Guid tmpGuid = new System.Guid(new Byte[] {
+                                                      0x32,
+                                                      0xFC,
+                                                      0xA7,
+                                                      0xC3,
+                                                      0x8B,
+                                                      0xFA,
+                                                      0xD3,
+                                                      0x11,
+                                                      0x94,
+                                                      0xEB,
+                                                      0x00,
+                                                      0x50,
+                                                      0xDA,
+                                                      0xD8,
+                                                      0x81,
+                                                      0xE4} );
+
+            // FindConnectionPoint is declared as a void method here, so a failure comes back as an
+            // exception thrown from this call.
+            m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out pConnectionPoint );
+            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        
+        /// <summary>
+        /// Every add advises a fresh helper, so adding the same handler twice makes two connections
+        /// and the handler runs twice per event.
+        /// </summary>
+        public void add_OnBrowseFolder(DGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler  handler )
+        {
+            lock( this )
+            {
+                // Lazy setup: the first add after construction, or after the last remove tore
+                // everything down, rebuilds the connection point and list.
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                // Advise runs before the helper is stored; if it throws, nothing is added to the
+                // list and the cookie is never used.
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnBrowseFolderDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        /// <summary>
+        /// Removes only the first helper whose handler for this event equals the given delegate; a
+        /// handler added twice needs two removes.
+        /// </summary>
+        public void remove_OnBrowseFolder(DGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler  handler )
+        {
+            lock( this )
+            {
+                // Null list means nothing was ever added or everything was already removed, so
+                // there is nothing to unhook.
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                // Count is read before the loop; this is safe because the loop breaks right after
+                // the single RemoveAt.
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    // The null check skips helpers that belong to other events of this provider,
+                    // since each helper sets only one handler field.
+                    if( tmpSinkHelper.m_OnBrowseFolderDelegate != null && tmpSinkHelper.m_OnBrowseFolderDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        // tmpCount is the size before removal, so 1 means this was the last helper
+                        // of any event; the connection point is then released and both fields are
+                        // reset so the next add calls Init again.
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnCreateFolder(DGrooveDocumentShareCommandSink_OnCreateFolderEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnCreateFolderDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnCreateFolder(DGrooveDocumentShareCommandSink_OnCreateFolderEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnCreateFolderDelegate != null && tmpSinkHelper.m_OnCreateFolderDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnFolderViewStyleChange(DGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnFolderViewStyleChangeDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnFolderViewStyleChange(DGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnFolderViewStyleChangeDelegate != null && tmpSinkHelper.m_OnFolderViewStyleChangeDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnAddShareObject(DGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnAddShareObjectDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnAddShareObject(DGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnAddShareObjectDelegate != null && tmpSinkHelper.m_OnAddShareObjectDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnDeleteShareObject(DGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnDeleteShareObjectDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnDeleteShareObject(DGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnDeleteShareObjectDelegate != null && tmpSinkHelper.m_OnDeleteShareObjectDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnReplaceShareObject(DGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnReplaceShareObjectDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnReplaceShareObject(DGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnReplaceShareObjectDelegate != null && tmpSinkHelper.m_OnReplaceShareObjectDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnRenameShareObject(DGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnRenameShareObjectDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnRenameShareObject(DGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnRenameShareObjectDelegate != null && tmpSinkHelper.m_OnRenameShareObjectDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnFolderViewSortChange(DGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnFolderViewSortChangeDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnFolderViewSortChange(DGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnFolderViewSortChangeDelegate != null && tmpSinkHelper.m_OnFolderViewSortChangeDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnChangeLastModifiedTime(DGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnChangeLastModifiedTimeDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnChangeLastModifiedTime(DGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnChangeLastModifiedTimeDelegate != null && tmpSinkHelper.m_OnChangeLastModifiedTimeDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnChangeFileContents(DGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnChangeFileContentsDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnChangeFileContents(DGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnChangeFileContentsDelegate != null && tmpSinkHelper.m_OnChangeFileContentsDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void add_OnConflict(DGrooveDocumentShareCommandSink_OnConflictEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_ConnectionPoint == null )
+                    Init();
+                DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = new DGrooveDocumentShareCommandSink_SinkHelper();
+                Int32 tmpCookie;
+                m_ConnectionPoint.Advise( tmpSinkHelper, out tmpCookie );
+                tmpSinkHelper.m_dwCookie = tmpCookie;
+                tmpSinkHelper.m_OnConflictDelegate = handler;
+                m_aEventSinkHelpers.Add( tmpSinkHelper );
+            }
+        }
+
+        public void remove_OnConflict(DGrooveDocumentShareCommandSink_OnConflictEventHandler  handler )
+        {
+            lock( this )
+            {
+                if( m_aEventSinkHelpers == null  )
+                    return;
+                Int32 tmpCount = m_aEventSinkHelpers.Count;
+                for( Int32 i = 0; i < tmpCount; i++ )
+                {
+                    DGrooveDocumentShareCommandSink_SinkHelper tmpSinkHelper = (DGrooveDocumentShareCommandSink_SinkHelper)m_aEventSinkHelpers[i];
+                    if( tmpSinkHelper.m_OnConflictDelegate != null && tmpSinkHelper.m_OnConflictDelegate.Equals( handler ) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
+                        if( tmpCount == 1 )
+                        {
+                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The owning RCW must implement IConnectionPointContainer, otherwise this cast throws;
+        /// nothing is advised until the first add.
+        /// </summary>
+        public DGrooveDocumentShareCommandSink_EventProvider(Object RCWofOwningObject)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)RCWofOwningObject;
+        }
+
+        /// <summary>
+        /// Dispose goes through Finalize and then suppresses it, so the cleanup done there runs
+        /// once rather than again on the finalizer thread.
+        /// </summary>
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize( this );
+        }
+    }
+}
