@@ -79,7 +79,7 @@ internal sealed class DGroovePropertyChangeListener_EventProvider : GrooveCompon
             // of different kinds, removing one sees cnt 2 and the point stays advised.
             if (cnt <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
               m_ConnectionPoint = null;
               m_aEventSinkHelpers = null;
             }
@@ -133,7 +133,7 @@ internal sealed class DGroovePropertyChangeListener_EventProvider : GrooveCompon
             m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
             if (cnt <= 1)
             {
-              System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
               m_ConnectionPoint = null;
               m_aEventSinkHelpers = null;
             }
@@ -158,5 +158,35 @@ internal sealed class DGroovePropertyChangeListener_EventProvider : GrooveCompon
     this.Finalize();
     System.GC.SuppressFinalize(this);
   } // Dispose
+
+  // Unadvises every helper still held and releases the connection point; Dispose calls it.
+  private void Finalize()
+  {
+    lock (this)
+    {
+      if (m_ConnectionPoint != null)
+      {
+        foreach (GrooveComponents.DGroovePropertyChangeListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+        {
+          m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+        }
+        if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
+    }
+  } // Finalize
+
+  event GrooveComponents.DGroovePropertyChangeListener_OnPropertyChangedEventHandler GrooveComponents.DGroovePropertyChangeListener_Event.OnPropertyChanged
+  {
+    add { add_OnPropertyChanged(value); }
+    remove { remove_OnPropertyChanged(value); }
+  }
+
+  event GrooveComponents.DGroovePropertyChangeListener_OnPropertyRemovedEventHandler GrooveComponents.DGroovePropertyChangeListener_Event.OnPropertyRemoved
+  {
+    add { add_OnPropertyRemoved(value); }
+    remove { remove_OnPropertyRemoved(value); }
+  }
 } // DGroovePropertyChangeListener_EventProvider
 }
