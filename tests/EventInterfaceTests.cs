@@ -14,6 +14,8 @@ namespace Tests
         public static readonly Assembly[] Libraries =
         {
             typeof(GrooveComponents.DGroovePropertyChangeListener).Assembly,
+            typeof(GrooveWin32UI.IGrooveDeviceImageAsyncEvents).Assembly,
+            typeof(GrooveDynamicsMgr.DGrooveDynamicsManagerSink).Assembly,
         };
 
         public static IEnumerable<object[]> EventInterfaces()
@@ -64,6 +66,11 @@ namespace Tests
             protected override object Invoke(MethodInfo targetMethod, object[] args) => throw new NotSupportedException();
         }
 
+        private static IList<object> Sinks(ConnectionPointContainer host, Type source)
+        {
+            return (IList<object>)typeof(ConnectionPointContainer).GetMethod("Sinks").MakeGenericMethod(source).Invoke(host, null);
+        }
+
         [Theory]
         [MemberData(nameof(EventInterfaces))]
         public void EachEventDeliversItsOwnCallbackUntilRemoved(string name)
@@ -82,13 +89,12 @@ namespace Tests
             Assert.NotEmpty(handlers);
             Assert.Equal(handlers.Keys.Select(e => e.Name).OrderBy(n => n), source.GetMethods().Select(m => m.Name).OrderBy(n => n));
 
-            Func<IList<object>> sinks = () => (IList<object>)typeof(ConnectionPointContainer).GetMethod("Sinks").MakeGenericMethod(source).Invoke(host, null);
             int seed = 0;
             foreach (MethodInfo m in source.GetMethods())
             {
                 object[] args = DistinctArguments(m, ref seed);
                 calls.Clear();
-                foreach (object sink in sinks())
+                foreach (object sink in Sinks(host, source))
                 {
                     m.Invoke(sink, args);
                 }
@@ -101,7 +107,82 @@ namespace Tests
             {
                 pair.Key.RemoveEventHandler(events, pair.Value);
             }
-            Assert.Empty(sinks());
+            Assert.Empty(Sinks(host, source));
+        }
+
+        /// <summary>Adds and removes one handler of each event in turn, raising that event's callback after each step.</summary>
+        [Theory]
+        [MemberData(nameof(EventInterfaces))]
+        public void HandlerAddedTwiceRunsTwiceAndTheLastRemovalUnadvises(string name)
+        {
+            Type eventInterface = Find(name);
+            Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+            var host = new ConnectionPointContainer();
+            object events = ComEvents.Bind(eventInterface, host);
+            int seed = 0;
+            foreach (EventInfo e in eventInterface.GetEvents())
+            {
+                MethodInfo callback = source.GetMethod(e.Name);
+                var calls = new List<(string Name, object[] Args)>();
+                Func<int> raise = () =>
+                {
+                    calls.Clear();
+                    object[] args = DistinctArguments(callback, ref seed);
+                    foreach (object sink in Sinks(host, source))
+                    {
+                        callback.Invoke(sink, args);
+                    }
+                    return calls.Count;
+                };
+                Delegate handler = Recorder(e, calls);
+                Delegate unknown = Recorder(e, calls);
+
+                e.RemoveEventHandler(events, unknown);
+                e.AddEventHandler(events, handler);
+                e.AddEventHandler(events, handler);
+                e.RemoveEventHandler(events, unknown);
+                Assert.Equal(2, raise());
+
+                e.RemoveEventHandler(events, handler);
+                Assert.Equal(1, raise());
+
+                e.RemoveEventHandler(events, handler);
+                Assert.Empty(Sinks(host, source));
+                Assert.Equal(0, raise());
+
+                e.AddEventHandler(events, handler);
+                Assert.Equal(1, raise());
+                e.RemoveEventHandler(events, handler);
+            }
+        }
+
+        public static IEnumerable<object[]> EventInterfacesWhoseDisposeCleansUp()
+        {
+            return EventInterfaces().Where(row =>
+            {
+                Type provider = Find((string)row[0]).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+                return provider.GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) != null;
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(EventInterfacesWhoseDisposeCleansUp))]
+        public void DisposeDetachesEveryHandler(string name)
+        {
+            Type eventInterface = Find(name);
+            Type source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+            var host = new ConnectionPointContainer();
+            object events = ComEvents.Bind(eventInterface, host);
+            var calls = new List<(string Name, object[] Args)>();
+            foreach (EventInfo e in eventInterface.GetEvents())
+            {
+                e.AddEventHandler(events, Recorder(e, calls));
+                e.AddEventHandler(events, Recorder(e, calls));
+            }
+            Assert.Equal(2 * eventInterface.GetEvents().Length, Sinks(host, source).Count);
+
+            ((IDisposable)events).Dispose();
+            Assert.Empty(Sinks(host, source));
         }
     }
 }

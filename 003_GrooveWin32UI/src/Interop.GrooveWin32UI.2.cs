@@ -228,6 +228,63 @@ namespace GrooveWin32UI {
     }
     
     
+    [Guid("549AEE80-3268-11D4-BB82-00010246B3E5")]
+    [CoClass(typeof(GrooveWin32FileSystemServicesClass))]
+    [ComImport()]
+    public interface GrooveWin32FileSystemServices : IGrooveWin32FileSystemServices {
+    }
+    
+    [Guid("E28112D9-4158-4949-BC4B-C4CD89D6B5F5")]
+    [CoClass(typeof(GrooveWin32FolderClass))]
+    [ComImport()]
+    public interface GrooveWin32Folder : IGrooveWin32Folder {
+    }
+    
+    [Guid("515F001E-FB5D-4CCF-8646-C95B76421E31")]
+    [CoClass(typeof(GrooveWin32LocalFileTimeClass))]
+    [ComImport()]
+    public interface GrooveWin32LocalFileTime : IGrooveWin32LocalFileTime {
+    }
+    
+    /// <summary>
+    /// The host's object interfaces that this library only passes along; the code calls none of
+    /// their members and gives no IID for them.
+    /// </summary>
+    public interface IGrooveWin32FileSystemObject {
+    }
+    
+    public interface IGrooveWin32FileSystemObjectEnum {
+    }
+    
+    public interface IGrooveWin32FileOperationEnum {
+    }
+    
+    public interface IGrooveWin32ShellNewDescriptor {
+    }
+    
+    public interface IGrooveDeviceImage {
+    }
+    
+    public interface IGrooveDeviceImage2 {
+    }
+    
+    public interface IGrooveRGBImage {
+    }
+    
+    /// <summary>
+    /// The source interface of the asynchronous device image load: the host calls OnImageLoaded on
+    /// every sink advised on its connection point.
+    /// </summary>
+    [Guid("200FE960-6497-11D4-BB93-00010246B3E5")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport()]
+    public interface IGrooveDeviceImageAsyncEvents {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnImageLoaded(string name, IGrooveDeviceImage image);
+    }
+    
+    
     /// <summary>
     /// Declares only its own member. The members inherited from IGrooveWin32FileSystemObject are
     /// not repeated here, so the vtable slot for OpenContentFileSystemObjectsEnum depends on how

@@ -100,7 +100,7 @@ namespace GrooveWin32UI {
                             // list is now empty; the connection point is then released and nulled
                             // so the next add calls Init and looks it up again.
                             if (lCount <= 1) {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -125,6 +125,22 @@ namespace GrooveWin32UI {
         public void Dispose() {
             System.GC.SuppressFinalize(this);
         }
+        event IGrooveDeviceImageAsyncEvents_OnImageLoadedEventHandler IGrooveDeviceImageAsyncEvents_Event.OnImageLoaded {
+            add { add_OnImageLoaded(value); }
+            remove { remove_OnImageLoaded(value); }
+        }
+    }
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void IGrooveDeviceImageAsyncEvents_OnImageLoadedEventHandler(string name, IGrooveDeviceImage image);
+    /// <summary>
+    /// The managed event view of IGrooveDeviceImageAsyncEvents; on a host object the runtime
+    /// creates IGrooveDeviceImageAsyncEvents_EventProvider over it.
+    /// </summary>
+    [ComEventInterface(typeof(IGrooveDeviceImageAsyncEvents), typeof(IGrooveDeviceImageAsyncEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IGrooveDeviceImageAsyncEvents_Event {
+        event IGrooveDeviceImageAsyncEvents_OnImageLoadedEventHandler OnImageLoaded;
     }
     // Guid: 733CD921-4B77-11D3-9757-00104B9B172F
     [Guid("733CD921-4B77-11D3-9757-00104B9B172F")]

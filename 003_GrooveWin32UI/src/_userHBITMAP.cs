@@ -17,4 +17,13 @@ namespace GrooveWin32UI
 
     }
 
+
+    /// <summary>
+    /// The union of a wire bitmap handle. The code reads and writes none of its members.
+    /// </summary>
+    public struct __MIDL_IWinTypes_0007
+    {
+
+    }
+
 }

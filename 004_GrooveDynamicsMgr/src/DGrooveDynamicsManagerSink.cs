@@ -18,4 +18,12 @@ namespace GrooveDynamicsMgr
         [DispId(1)]
         void OnMemberSynchStateChanged([In][MarshalAs(UnmanagedType.BStr)] string i_MemberContactURL, [In][ComAliasName("GrooveMiscServices.GrooveSynchState")] GrooveSynchState i_SynchState);
     }
+
+    [ComEventInterface(typeof(DGrooveDynamicsManagerSink), typeof(DGrooveDynamicsManagerSink_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface DGrooveDynamicsManagerSink_Event
+    {
+        event DGrooveDynamicsManagerSink_OnMemberSynchStateChangedEventHandler OnMemberSynchStateChanged;
+    }
 }

@@ -19,4 +19,12 @@ namespace GrooveDynamicsMgr
         [DispId(1)]
         void OnEndpointSynchStateChanged([In][MarshalAs(UnmanagedType.BStr)] string i_MemberContactURL, [In][MarshalAs(UnmanagedType.BStr)] string i_DeviceURL, [In][ComAliasName("GrooveMiscServices.GrooveSynchState")] GrooveSynchState i_SynchState);
     }
+
+    [ComEventInterface(typeof(DGrooveDynamicsManagerSink2), typeof(DGrooveDynamicsManagerSink2_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface DGrooveDynamicsManagerSink2_Event
+    {
+        event DGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler OnEndpointSynchStateChanged;
+    }
 }

@@ -110,7 +110,7 @@ namespace GrooveDynamicsMgr
                         // releases it.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -128,6 +128,30 @@ namespace GrooveDynamicsMgr
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDynamicsManagerSink2_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event DGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler DGrooveDynamicsManagerSink2_Event.OnEndpointSynchStateChanged
+        {
+            add { add_OnEndpointSynchStateChanged(value); }
+            remove { remove_OnEndpointSynchStateChanged(value); }
         }
     }
 }

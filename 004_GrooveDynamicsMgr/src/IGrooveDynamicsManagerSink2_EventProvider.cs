@@ -109,7 +109,7 @@ namespace GrooveDynamicsMgr
                         // see 3, then 2, then 1, and only the third releases the connection point.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -129,6 +129,30 @@ namespace GrooveDynamicsMgr
             // again.
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDynamicsManagerSink2_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler IGrooveDynamicsManagerSink2_Event.OnEndpointSynchStateChanged
+        {
+            add { add_OnEndpointSynchStateChanged(value); }
+            remove { remove_OnEndpointSynchStateChanged(value); }
         }
     }
 }

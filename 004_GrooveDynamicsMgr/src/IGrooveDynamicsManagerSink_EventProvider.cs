@@ -108,7 +108,7 @@ namespace GrooveDynamicsMgr
                         // connection point is released and both fields are reset.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -129,6 +129,30 @@ namespace GrooveDynamicsMgr
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDynamicsManagerSink_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveDynamicsManagerSink_OnMemberSynchStateChangedEventHandler IGrooveDynamicsManagerSink_Event.OnMemberSynchStateChanged
+        {
+            add { add_OnMemberSynchStateChanged(value); }
+            remove { remove_OnMemberSynchStateChanged(value); }
         }
     }
 }

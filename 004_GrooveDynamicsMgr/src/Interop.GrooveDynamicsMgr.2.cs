@@ -151,6 +151,22 @@ namespace GrooveDynamicsMgr
     [ComVisible(false)]
     public delegate void IGrooveDynamicsManagerSink_OnMemberSynchStateChangedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string i_MemberContactURL, [In, ComAliasName("GrooveMiscServices.GrooveSynchState")] GrooveMiscServices.GrooveSynchState i_SynchState);
 
+    [ComEventInterface(typeof(IGrooveDynamicsManagerSink), typeof(IGrooveDynamicsManagerSink_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IGrooveDynamicsManagerSink_Event
+    {
+        event IGrooveDynamicsManagerSink_OnMemberSynchStateChangedEventHandler OnMemberSynchStateChanged;
+    }
+
+    [ComEventInterface(typeof(IGrooveDynamicsManagerSink2), typeof(IGrooveDynamicsManagerSink2_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IGrooveDynamicsManagerSink2_Event
+    {
+        event IGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler OnEndpointSynchStateChanged;
+    }
+
     /// <summary>
     /// Rolls a change set forward or back directly, separate from the undo and redo calls that take
     /// a session name.

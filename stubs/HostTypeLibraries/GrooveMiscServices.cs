@@ -1,0 +1,27 @@
+/*
+ * Stand-in for the host's own GrooveMiscServices type library, which is not on these machines:
+ * only the types that the libraries name, and only the members that the libraries' classes
+ * implement explicitly. The host's IIDs are not in the code, so these carry no Guid.
+ */
+namespace GrooveMiscServices
+{
+    public enum GrooveSynchState
+    {
+    }
+
+    public enum GrooveTemporaryFileFolder
+    {
+    }
+
+    public interface IGrooveBSTREnum
+    {
+    }
+
+    public interface IGrooveByteInputStream
+    {
+    }
+
+    public interface IGrooveContiguousMemoryAccessor
+    {
+    }
+}
