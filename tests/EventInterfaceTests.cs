@@ -13,6 +13,7 @@ namespace Tests
     {
         public static readonly Assembly[] Libraries =
         {
+            typeof(GrooveContactServices.DGrooveContactStoreListener).Assembly,
             typeof(GrooveComponents.DGroovePropertyChangeListener).Assembly,
             typeof(GrooveWin32UI.IGrooveDeviceImageAsyncEvents).Assembly,
             typeof(GrooveDynamicsMgr.DGrooveDynamicsManagerSink).Assembly,

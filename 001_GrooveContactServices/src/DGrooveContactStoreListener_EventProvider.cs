@@ -135,7 +135,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -201,7 +201,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -264,7 +264,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -328,7 +328,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -392,7 +392,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -455,7 +455,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -518,7 +518,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -581,7 +581,7 @@ namespace GrooveContactServices
 								if (count > 1) {
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -614,6 +614,72 @@ namespace GrooveContactServices
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
 			return /* void */;
+		}
+
+		// Unadvises every helper still held and releases the connection point; Dispose calls it.
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DGrooveContactStoreListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+					}
+					if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		event DGrooveContactStoreListener_OnContactAddedEventHandler DGrooveContactStoreListener_Event.OnContactAdded
+		{
+			add { add_OnContactAdded(value); }
+			remove { remove_OnContactAdded(value); }
+		}
+
+		event DGrooveContactStoreListener_OnContactDeletedEventHandler DGrooveContactStoreListener_Event.OnContactDeleted
+		{
+			add { add_OnContactDeleted(value); }
+			remove { remove_OnContactDeleted(value); }
+		}
+
+		event DGrooveContactStoreListener_OnContactChangedEventHandler DGrooveContactStoreListener_Event.OnContactChanged
+		{
+			add { add_OnContactChanged(value); }
+			remove { remove_OnContactChanged(value); }
+		}
+
+		event DGrooveContactStoreListener_OnDisplayNameChangedEventHandler DGrooveContactStoreListener_Event.OnDisplayNameChanged
+		{
+			add { add_OnDisplayNameChanged(value); }
+			remove { remove_OnDisplayNameChanged(value); }
+		}
+
+		event DGrooveContactStoreListener_OnAliasChangedEventHandler DGrooveContactStoreListener_Event.OnAliasChanged
+		{
+			add { add_OnAliasChanged(value); }
+			remove { remove_OnAliasChanged(value); }
+		}
+
+		event DGrooveContactStoreListener_OnAuthenticationAndCertificationFlagsChangedEventHandler DGrooveContactStoreListener_Event.OnAuthenticationAndCertificationFlagsChanged
+		{
+			add { add_OnAuthenticationAndCertificationFlagsChanged(value); }
+			remove { remove_OnAuthenticationAndCertificationFlagsChanged(value); }
+		}
+
+		event DGrooveContactStoreListener_OnIsHiddenChangedEventHandler DGrooveContactStoreListener_Event.OnIsHiddenChanged
+		{
+			add { add_OnIsHiddenChanged(value); }
+			remove { remove_OnIsHiddenChanged(value); }
+		}
+
+		event DGrooveContactStoreListener_OnIsReadChangedEventHandler DGrooveContactStoreListener_Event.OnIsReadChanged
+		{
+			add { add_OnIsReadChanged(value); }
+			remove { remove_OnIsReadChanged(value); }
 		}
 	}
 }

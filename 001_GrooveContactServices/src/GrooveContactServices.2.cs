@@ -356,4 +356,213 @@ namespace GrooveContactServices {
         
         GrooveTeleType_PCS = 8192,
     }
+    
+    /// <summary>
+    /// One e-mail entry of a card: its type flags and its address. The code gives no IID for it.
+    /// </summary>
+    public interface IGrooveEmail {
+        
+        [DispId(0x60020000)]
+        int OpenEmailType();
+        
+        [DispId(0x60020001)]
+        string OpenEmail();
+        
+        [DispId(0x60020002)]
+        void SetEmailType([In] int i_EmailType);
+        
+        [DispId(0x60020003)]
+        void SetEmail([In, MarshalAs(UnmanagedType.BStr)] string i_Email);
+    }
+    
+    /// <summary>
+    /// One delivery label of a card: its delivery type flags and its text. The code gives no IID
+    /// for it.
+    /// </summary>
+    public interface IGrooveLabel {
+        
+        [DispId(0x60020000)]
+        int OpenDeliveryType();
+        
+        [DispId(0x60020001)]
+        string OpenLabel();
+        
+        [DispId(0x60020002)]
+        void SetDeliveryType([In] int i_DeliveryType);
+        
+        [DispId(0x60020003)]
+        void SetLabel([In, MarshalAs(UnmanagedType.BStr)] string i_pILabel);
+    }
+    
+    /// <summary>
+    /// The parts of a card's name, each read with an Open method and written with a Set method. The
+    /// code gives no IID for it.
+    /// </summary>
+    public interface IGrooveName {
+        
+        [DispId(0x60020000)]
+        string OpenFamily();
+        
+        [DispId(0x60020001)]
+        string OpenGiven();
+        
+        [DispId(0x60020002)]
+        string OpenOther();
+        
+        [DispId(0x60020003)]
+        string OpenPrefix();
+        
+        [DispId(0x60020004)]
+        string OpenSuffix();
+        
+        [DispId(0x60020005)]
+        void SetFamily([In, MarshalAs(UnmanagedType.BStr)] string i_Family);
+        
+        [DispId(0x60020006)]
+        void SetGiven([In, MarshalAs(UnmanagedType.BStr)] string i_Given);
+        
+        [DispId(0x60020007)]
+        void SetOther([In, MarshalAs(UnmanagedType.BStr)] string i_Other);
+        
+        [DispId(0x60020008)]
+        void SetPrefix([In, MarshalAs(UnmanagedType.BStr)] string i_Prefix);
+        
+        [DispId(0x60020009)]
+        void SetSuffix([In, MarshalAs(UnmanagedType.BStr)] string i_Suffix);
+    }
+    
+    /// <summary>
+    /// The contact store: entry lists, adding, deleting, finding, opening and updating contacts.
+    /// It is also the sender of every listener callback. The code gives no IID for it.
+    /// </summary>
+    public interface IGrooveContactStore {
+        
+        [DispId(0x60020000)]
+        IGrooveContactStoreEntryList CreateEntryList([In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveBSTREnum i_pCategoryEnum = null);
+        
+        [DispId(0x60020001)]
+        IGrooveContactStoreEntry Add([In, MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveTransaction i_pTransaction, [In, MarshalAs(UnmanagedType.Interface)] IGrooveContact i_pIContact, [In, MarshalAs(UnmanagedType.BStr)] string i_SourceURL, [In, MarshalAs(UnmanagedType.BStr)] string i_Category = "", [In] bool i_IsContactPropagationEnabled = true);
+        
+        [DispId(0x60020002)]
+        void Delete([In, MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveTransaction i_pTransaction, [In, MarshalAs(UnmanagedType.BStr)] string i_ContactURL, [In, MarshalAs(UnmanagedType.BStr)] string i_SourceURL, [In] bool i_IsMarkForDeletion);
+        
+        [DispId(0x60020003)]
+        bool DoesExist([In, MarshalAs(UnmanagedType.BStr)] string i_ContactURL);
+        
+        [DispId(0x60020004)]
+        bool Find([In, MarshalAs(UnmanagedType.BStr)] string i_ContactURL, [MarshalAs(UnmanagedType.Interface)] out IGrooveContactStoreEntry o_ppIContactStoreEntry);
+        
+        [DispId(0x60020005)]
+        IGrooveContactStoreEntry Open([In, MarshalAs(UnmanagedType.BStr)] string i_ContactURL);
+        
+        [DispId(0x60020006)]
+        void Update([In, MarshalAs(UnmanagedType.Interface)] IGrooveContact i_pIContact);
+        
+        [DispId(0x60020007)]
+        bool ValidateSecurity([In, MarshalAs(UnmanagedType.Interface)] IGrooveContact i_pIContact);
+        
+        [DispId(0x60020008)]
+        IGrooveContactStoreEntryEnum CreateEnumWithSimilarDisplayName([In, MarshalAs(UnmanagedType.BStr)] string i_DisplayName);
+    }
+    
+    /// <summary>
+    /// Creates contacts: new, from an element, from an exported vCard, and unique contact URLs.
+    /// The code gives no IID for it.
+    /// </summary>
+    public interface IGrooveContactFactory {
+        
+        [DispId(0x60020000)]
+        IGrooveContact Create([In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveURI i_pURL = null, [In, MarshalAs(UnmanagedType.Interface)] IGrooveVCard i_pIVCard = null, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveBSTREnum i_pIClientDeviceURLEnum = null, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveBSTREnum i_pIRelayDeviceURLEnum = null, [In, MarshalAs(UnmanagedType.Interface)] GrooveCryptoServices.IGroovePublicKey i_pIEncryptionKey = null, [In, MarshalAs(UnmanagedType.Interface)] GrooveCryptoServices.IGroovePublicKey i_pISignatureKey = null, [In, MarshalAs(UnmanagedType.Interface)] IGrooveContactSecurityAlgorithms i_pContactSecurityAlgorithms = null, [In, MarshalAs(UnmanagedType.Interface)] IGrooveContactSecureMessageSettings i_pContactSecureMessageSettings = null, [In, MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveElement i_pIContactParentElement = null, [In] int i_Ordinal = -1, [In] bool i_Temporary = false);
+        
+        [DispId(0x60020001)]
+        IGrooveContact CreateFromElement([In, MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveElement i_pIContactElement, [In] bool i_Temporary = false);
+        
+        [DispId(0x60020002)]
+        IGrooveContact CreateFromExportedVCard([In, MarshalAs(UnmanagedType.Interface)] IGrooveVCard i_pIVCard, [In, MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveElement i_pIContactParentElement = null, [In] int i_Ordinal = -1);
+        
+        [DispId(0x60020003)]
+        GrooveMiscServices.IGrooveURI CreateUniqueURL();
+    }
+    
+    /// <summary>
+    /// The coclass interfaces: with ComImport and CoClass, `new X()` creates the host's XClass.
+    /// Those whose first interface has no IID in the code cannot be COM imports.
+    /// </summary>
+    [Guid("686EB0E9-CA81-11D2-A5EC-00105A0D058F")]
+    [CoClass(typeof(GrooveTeleClass))]
+    [ComImport()]
+    public interface GrooveTele : IGrooveTele {
+    }
+    
+    [Guid("686EB0D6-CA81-11D2-A5EC-00105A0D058F")]
+    [CoClass(typeof(GrooveAddressClass))]
+    [ComImport()]
+    public interface GrooveAddress : IGrooveAddress {
+    }
+    
+    [Guid("686EB0E7-CA81-11D2-A5EC-00105A0D058F")]
+    [CoClass(typeof(GrooveOrganizationInfoClass))]
+    [ComImport()]
+    public interface GrooveOrganizationInfo : IGrooveOrganizationInfo {
+    }
+    
+    [CoClass(typeof(GrooveEmailClass))]
+    public interface GrooveEmail : IGrooveEmail {
+    }
+    
+    [CoClass(typeof(GrooveLabelClass))]
+    public interface GrooveLabel : IGrooveLabel {
+    }
+    
+    [CoClass(typeof(GrooveNameClass))]
+    public interface GrooveName : IGrooveName {
+    }
+    
+    [CoClass(typeof(GrooveContactStoreClass))]
+    public interface GrooveContactStore : IGrooveContactStore, DGrooveContactStoreListener_Event {
+    }
+    
+    [CoClass(typeof(GrooveContactServicesClass))]
+    public interface GrooveContactServices : IGrooveContactFactory {
+    }
+    
+    /// <summary>
+    /// Host objects that the library only passes along; the code calls none of their members and
+    /// gives no IID for them.
+    /// </summary>
+    public interface IGrooveContactSecurityInfo {
+    }
+    
+    public interface IGrooveContactSecurityAlgorithms {
+    }
+    
+    public interface IGrooveContactSecureMessageSettings {
+    }
+    
+    public interface IGrooveContactDirectoryOperationListener {
+    }
+    
+    public interface IGrooveContactStoreEntry {
+    }
+    
+    public interface IGrooveContactStoreEntryEnum {
+    }
+    
+    public interface IGrooveContactStoreEntryList {
+    }
+    
+    public interface IGrooveDelivery {
+    }
+    
+    public interface IGrooveExplanatory {
+    }
+    
+    public interface IGrooveIdentification {
+    }
+    
+    public interface IGrooveEmailEnum {
+    }
+    
+    public interface IGrooveContactURLInfo {
+    }
 }

@@ -106,7 +106,7 @@ namespace GrooveContactServices
     /// a double NUL. Both the dispatch and the custom listener interfaces are exposed as events.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("7E3FC241-DDB9-11D4-B8E9-0050DACD1F75"), ComSourceInterfaces("GrooveContactServices.DGrooveContactStoreListener\0GrooveContactServices.IGrooveContactStoreListener\0\0")]
-    public class GrooveContactStoreClass : GrooveContactStore, IGrooveContactStore, DGrooveContactStoreListener_Event, IGrooveContactStoreListener_Event
+    public class GrooveContactStoreClass : GrooveContactStore, IGrooveContactStore, DGrooveContactStoreListener_Event
     {
         
         /// <summary>
@@ -142,6 +142,18 @@ namespace GrooveContactServices
         public virtual extern bool ValidateSecurity([In, MarshalAs(UnmanagedType.Interface)] IGrooveContact i_pIContact);
         [DispId(0x60020008)]
         public virtual extern IGrooveContactStoreEntryEnum CreateEnumWithSimilarDisplayName([In, MarshalAs(UnmanagedType.BStr)] string i_DisplayName);
+        /// <summary>
+        /// The dispatch listener's events. The custom listener's events have the same names, so
+        /// this class cannot declare them too; they stay reachable through their provider.
+        /// </summary>
+        public virtual extern event DGrooveContactStoreListener_OnContactAddedEventHandler OnContactAdded;
+        public virtual extern event DGrooveContactStoreListener_OnContactDeletedEventHandler OnContactDeleted;
+        public virtual extern event DGrooveContactStoreListener_OnContactChangedEventHandler OnContactChanged;
+        public virtual extern event DGrooveContactStoreListener_OnDisplayNameChangedEventHandler OnDisplayNameChanged;
+        public virtual extern event DGrooveContactStoreListener_OnAliasChangedEventHandler OnAliasChanged;
+        public virtual extern event DGrooveContactStoreListener_OnAuthenticationAndCertificationFlagsChangedEventHandler OnAuthenticationAndCertificationFlagsChanged;
+        public virtual extern event DGrooveContactStoreListener_OnIsHiddenChangedEventHandler OnIsHiddenChanged;
+        public virtual extern event DGrooveContactStoreListener_OnIsReadChangedEventHandler OnIsReadChanged;
     }
     
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("AA888396-3D12-4F07-8B98-DC2CCA0EBA16"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -24,4 +24,12 @@ namespace GrooveMiscServices
     public interface IGrooveContiguousMemoryAccessor
     {
     }
+
+    public interface IGrooveNameValuePairs
+    {
+    }
+
+    public interface IGrooveURI
+    {
+    }
 }

@@ -15,4 +15,12 @@ namespace GrooveStorageMgr
     public interface IGrooveReadOnlyElement
     {
     }
+
+    public interface IGrooveTransaction
+    {
+    }
+
+    public interface IGrooveXMLDocument
+    {
+    }
 }
