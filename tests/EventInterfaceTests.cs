@@ -17,6 +17,7 @@ namespace Tests
             typeof(GrooveComponents.DGroovePropertyChangeListener).Assembly,
             typeof(GrooveWin32UI.IGrooveDeviceImageAsyncEvents).Assembly,
             typeof(GrooveDynamicsMgr.DGrooveDynamicsManagerSink).Assembly,
+            typeof(GrooveDocumentShareTool.DGrooveDocumentShareUIEvents).Assembly,
         };
 
         public static IEnumerable<object[]> EventInterfaces()

@@ -28,4 +28,28 @@ namespace GrooveDocumentShareTool
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnPasteAsLinkComplete([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID);
     }
+
+    [ComVisible(false)]
+    public delegate void DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+    [ComVisible(false)]
+    public delegate void DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteAsLinkEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+    [ComVisible(false)]
+    public delegate void DGrooveDocumentShareClipboardTargetEvents_OnPasteCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID);
+    [ComVisible(false)]
+    public delegate void DGrooveDocumentShareClipboardTargetEvents_OnPasteAsLinkCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID);
+
+    /// <summary>
+    /// The managed event view of DGrooveDocumentShareClipboardTargetEvents; on a host object the runtime creates
+    /// DGrooveDocumentShareClipboardTargetEvents_EventProvider over it.
+    /// </summary>
+    [ComEventInterface(typeof(DGrooveDocumentShareClipboardTargetEvents), typeof(DGrooveDocumentShareClipboardTargetEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface DGrooveDocumentShareClipboardTargetEvents_Event
+    {
+        event DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteEventHandler OnQueryPaste;
+        event DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteAsLinkEventHandler OnQueryPasteAsLink;
+        event DGrooveDocumentShareClipboardTargetEvents_OnPasteCompleteEventHandler OnPasteComplete;
+        event DGrooveDocumentShareClipboardTargetEvents_OnPasteAsLinkCompleteEventHandler OnPasteAsLinkComplete;
+    }
 }

@@ -114,7 +114,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -137,6 +137,30 @@ namespace GrooveDocumentShareTool
         {
             Finalize();
             GC.SuppressFinalize( this );
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDocumentShareCommandSink2_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler DGrooveDocumentShareCommandSink2_Event.OnChangeFileContents2
+        {
+            add { add_OnChangeFileContents2(value); }
+            remove { remove_OnChangeFileContents2(value); }
         }
     }
 }

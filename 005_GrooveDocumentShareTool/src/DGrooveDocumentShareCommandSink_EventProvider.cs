@@ -5,155 +5,6 @@ namespace GrooveDocumentShareTool
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
 
-    /// <summary>
-    /// Sink object handed to the COM connection point; each instance carries exactly one non-null
-    /// handler field and the cookie from its own Advise call, so every subscription is a separate
-    /// connection.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed class DGrooveDocumentShareCommandSink_SinkHelper : DGrooveDocumentShareCommandSink
-    {
-        public DGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler m_OnBrowseFolderDelegate;
-        public DGrooveDocumentShareCommandSink_OnCreateFolderEventHandler m_OnCreateFolderDelegate;
-        public DGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler m_OnFolderViewStyleChangeDelegate;
-        public DGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler m_OnAddShareObjectDelegate;
-        public DGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler m_OnDeleteShareObjectDelegate;
-        public DGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler m_OnReplaceShareObjectDelegate;
-        public DGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler m_OnRenameShareObjectDelegate;
-        public DGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler m_OnFolderViewSortChangeDelegate;
-        public DGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler m_OnChangeLastModifiedTimeDelegate;
-        public DGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler m_OnChangeFileContentsDelegate;
-        public DGrooveDocumentShareCommandSink_OnConflictEventHandler m_OnConflictDelegate;
-        /// <summary>
-        /// Cookie returned by Advise for this helper; remove passes it to Unadvise, so it must stay
-        /// paired with the helper that was advised.
-        /// </summary>
-        public Int32 m_dwCookie;
-
-        public void OnBrowseFolder(IGrooveDocumentShareEngine pEngine )
-        {
-            if( m_OnBrowseFolderDelegate != null )
-            {
-                m_OnBrowseFolderDelegate( pEngine );
-                return;
-            }
-        }
-
-        public void OnCreateFolder(IGrooveDocumentShareEngine pEngine )
-        {
-            if( m_OnCreateFolderDelegate != null )
-            {
-                m_OnCreateFolderDelegate( pEngine );
-                return;
-            }
-        }
-
-        public void OnFolderViewStyleChange(IGrooveDocumentShareEngine pEngine , Int32 nNewStyle )
-        {
-            if( m_OnFolderViewStyleChangeDelegate != null )
-            {
-                m_OnFolderViewStyleChangeDelegate( pEngine, nNewStyle );
-                return;
-            }
-        }
-
-        public void OnAddShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
-        {
-            if( m_OnAddShareObjectDelegate != null )
-            {
-                m_OnAddShareObjectDelegate( pEngine, bstrName );
-                return;
-            }
-        }
-
-        public void OnDeleteShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
-        {
-            if( m_OnDeleteShareObjectDelegate != null )
-            {
-                m_OnDeleteShareObjectDelegate( pEngine, bstrName );
-                return;
-            }
-        }
-
-        public void OnReplaceShareObject(IGrooveDocumentShareEngine pEngine , string bstrName )
-        {
-            if( m_OnReplaceShareObjectDelegate != null )
-            {
-                m_OnReplaceShareObjectDelegate( pEngine, bstrName );
-                return;
-            }
-        }
-
-        public void OnRenameShareObject(IGrooveDocumentShareEngine pEngine , string bstrOldName , string bstrNewName )
-        {
-            if( m_OnRenameShareObjectDelegate != null )
-            {
-                m_OnRenameShareObjectDelegate( pEngine, bstrOldName, bstrNewName );
-                return;
-            }
-        }
-
-        public void OnFolderViewSortChange(IGrooveDocumentShareEngine pEngine , Int32 currentSortColumn , Int32 sortDirection )
-        {
-            if( m_OnFolderViewSortChangeDelegate != null )
-            {
-                m_OnFolderViewSortChangeDelegate( pEngine, currentSortColumn, sortDirection );
-                return;
-            }
-        }
-
-        public void OnChangeLastModifiedTime(IGrooveDocumentShareEngine pEngine , string bstrResourceName )
-        {
-            if( m_OnChangeLastModifiedTimeDelegate != null )
-            {
-                m_OnChangeLastModifiedTimeDelegate( pEngine, bstrResourceName );
-                return;
-            }
-        }
-
-        public void OnChangeFileContents(IGrooveDocumentShareEngine pEngine , string bstrResourceName )
-        {
-            if( m_OnChangeFileContentsDelegate != null )
-            {
-                m_OnChangeFileContentsDelegate( pEngine, bstrResourceName );
-                return;
-            }
-        }
-
-        /// <summary>
-        /// Conflict callback has an out parameter, so unlike the void events it must assign pAction
-        /// on every path.
-        /// </summary>
-        public void OnConflict(IGrooveDocumentShareEngine pEngine , IGrooveResourceConflict resourceInfo , Int32 action , out Int32 pAction )
-        {
-            if( m_OnConflictDelegate != null )
-            {
-                m_OnConflictDelegate( pEngine, resourceInfo, action, out pAction );
-                return;
-            }
-            // With no handler attached the caller receives an action of 0 rather than an
-            // unassigned value.
-            pAction = (Int32)0;
-        }
-
-        internal DGrooveDocumentShareCommandSink_SinkHelper()
-        {
-            m_dwCookie = 0;
-            m_OnBrowseFolderDelegate = null;
-            m_OnCreateFolderDelegate = null;
-            m_OnFolderViewStyleChangeDelegate = null;
-            m_OnAddShareObjectDelegate = null;
-            m_OnDeleteShareObjectDelegate = null;
-            m_OnReplaceShareObjectDelegate = null;
-            m_OnRenameShareObjectDelegate = null;
-            m_OnFolderViewSortChangeDelegate = null;
-            m_OnChangeLastModifiedTimeDelegate = null;
-            m_OnChangeFileContentsDelegate = null;
-            m_OnConflictDelegate = null;
-        }
-    }
-    
     internal sealed partial class DGrooveDocumentShareCommandSink_EventProvider : DGrooveDocumentShareCommandSink_Event , IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -245,7 +96,7 @@ namespace GrooveDocumentShareTool
                         // reset so the next add calls Init again.
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -286,7 +137,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -327,7 +178,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -368,7 +219,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -409,7 +260,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -450,7 +301,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -491,7 +342,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -532,7 +383,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -573,7 +424,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -614,7 +465,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -655,7 +506,7 @@ namespace GrooveDocumentShareTool
                         m_ConnectionPoint.Unadvise( tmpSinkHelper.m_dwCookie );
                         if( tmpCount == 1 )
                         {
-                            Marshal.ReleaseComObject( m_ConnectionPoint );
+                            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -682,6 +533,90 @@ namespace GrooveDocumentShareTool
         {
             Finalize();
             GC.SuppressFinalize( this );
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDocumentShareCommandSink_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler DGrooveDocumentShareCommandSink_Event.OnBrowseFolder
+        {
+            add { add_OnBrowseFolder(value); }
+            remove { remove_OnBrowseFolder(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnCreateFolderEventHandler DGrooveDocumentShareCommandSink_Event.OnCreateFolder
+        {
+            add { add_OnCreateFolder(value); }
+            remove { remove_OnCreateFolder(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler DGrooveDocumentShareCommandSink_Event.OnFolderViewStyleChange
+        {
+            add { add_OnFolderViewStyleChange(value); }
+            remove { remove_OnFolderViewStyleChange(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler DGrooveDocumentShareCommandSink_Event.OnAddShareObject
+        {
+            add { add_OnAddShareObject(value); }
+            remove { remove_OnAddShareObject(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler DGrooveDocumentShareCommandSink_Event.OnDeleteShareObject
+        {
+            add { add_OnDeleteShareObject(value); }
+            remove { remove_OnDeleteShareObject(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler DGrooveDocumentShareCommandSink_Event.OnReplaceShareObject
+        {
+            add { add_OnReplaceShareObject(value); }
+            remove { remove_OnReplaceShareObject(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler DGrooveDocumentShareCommandSink_Event.OnRenameShareObject
+        {
+            add { add_OnRenameShareObject(value); }
+            remove { remove_OnRenameShareObject(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler DGrooveDocumentShareCommandSink_Event.OnFolderViewSortChange
+        {
+            add { add_OnFolderViewSortChange(value); }
+            remove { remove_OnFolderViewSortChange(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler DGrooveDocumentShareCommandSink_Event.OnChangeLastModifiedTime
+        {
+            add { add_OnChangeLastModifiedTime(value); }
+            remove { remove_OnChangeLastModifiedTime(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler DGrooveDocumentShareCommandSink_Event.OnChangeFileContents
+        {
+            add { add_OnChangeFileContents(value); }
+            remove { remove_OnChangeFileContents(value); }
+        }
+
+        event DGrooveDocumentShareCommandSink_OnConflictEventHandler DGrooveDocumentShareCommandSink_Event.OnConflict
+        {
+            add { add_OnConflict(value); }
+            remove { remove_OnConflict(value); }
         }
     }
 }

@@ -200,7 +200,7 @@ namespace GrooveDocumentShareTool
                             // starting state, and the next add runs Init again.
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -252,7 +252,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -301,7 +301,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -351,7 +351,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -400,7 +400,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -451,7 +451,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -501,7 +501,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
                             if (cnt == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 m_ConnectionPoint=null;
                                 m_aEventSinkHelpers=null;
                             }
@@ -510,6 +510,66 @@ namespace GrooveDocumentShareTool
                     }
                 }
             }
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDocumentShareDragDropTargetEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.OnDragEnter
+        {
+            add { add_OnDragEnter(value); }
+            remove { remove_OnDragEnter(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_OnDragLeaveEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.OnDragLeave
+        {
+            add { add_OnDragLeave(value); }
+            remove { remove_OnDragLeave(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.OnDrop
+        {
+            add { add_OnDrop(value); }
+            remove { remove_OnDrop(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.HandleQueryFileTransferType
+        {
+            add { add_HandleQueryFileTransferType(value); }
+            remove { remove_HandleQueryFileTransferType(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.HandleQueryValidDropTarget
+        {
+            add { add_HandleQueryValidDropTarget(value); }
+            remove { remove_HandleQueryValidDropTarget(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.OnQueryValidDropTarget
+        {
+            add { add_OnQueryValidDropTarget(value); }
+            remove { remove_OnQueryValidDropTarget(value); }
+        }
+
+        event DGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler DGrooveDocumentShareDragDropTargetEvents_Event.OnQueryFileTransferType
+        {
+            add { add_OnQueryFileTransferType(value); }
+            remove { remove_OnQueryFileTransferType(value); }
         }
     }
 }

@@ -44,4 +44,21 @@ namespace GrooveDocumentShareTool {
     
     [ComVisible(false)]
     public delegate void DGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler([In] [MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView);
+
+    [ComVisible(false)]
+    public delegate void DGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler([In] [MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In] [MarshalAs(UnmanagedType.BStr)] string i_TransferTargetID, [In] [MarshalAs(UnmanagedType.BStr)] string i_Path, [In] [ComAliasName("GrooveDocumentShareTool.GrooveFileSystemObjectType")] GrooveDocumentShareTool.GrooveFileSystemObjectType i_FileSystemObjectType, [In] [MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+
+    /// <summary>
+    /// The managed event view of DGrooveDocumentShareFileTransferEvents; on a host object the runtime creates
+    /// DGrooveDocumentShareFileTransferEvents_EventProvider over it.
+    /// </summary>
+    [ComEventInterface(typeof(DGrooveDocumentShareFileTransferEvents), typeof(DGrooveDocumentShareFileTransferEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface DGrooveDocumentShareFileTransferEvents_Event
+    {
+        event DGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler OnFileTransferBegin;
+        event DGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler OnFileTransfer;
+        event DGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler OnFileTransferEnd;
+    }
 }

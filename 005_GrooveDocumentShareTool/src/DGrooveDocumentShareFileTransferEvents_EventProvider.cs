@@ -119,7 +119,7 @@ namespace GrooveDocumentShareTool
 								{
 									// Released only with no sinks left; the next add calls Init
 									// again and advises on a new connection point.
-									Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -179,7 +179,7 @@ namespace GrooveDocumentShareTool
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
 								if (size <= 1)
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -239,7 +239,7 @@ namespace GrooveDocumentShareTool
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
 								if (size <= 1)
 								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -273,6 +273,42 @@ namespace GrooveDocumentShareTool
 			// cleanup is not run twice.
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		// Unadvises every helper still held and releases the connection point; Dispose calls it.
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DGrooveDocumentShareFileTransferEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+					}
+					if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		event DGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler DGrooveDocumentShareFileTransferEvents_Event.OnFileTransferBegin
+		{
+			add { add_OnFileTransferBegin(value); }
+			remove { remove_OnFileTransferBegin(value); }
+		}
+
+		event DGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler DGrooveDocumentShareFileTransferEvents_Event.OnFileTransfer
+		{
+			add { add_OnFileTransfer(value); }
+			remove { remove_OnFileTransfer(value); }
+		}
+
+		event DGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler DGrooveDocumentShareFileTransferEvents_Event.OnFileTransferEnd
+		{
+			add { add_OnFileTransferEnd(value); }
+			remove { remove_OnFileTransferEnd(value); }
 		}
 	}
 }

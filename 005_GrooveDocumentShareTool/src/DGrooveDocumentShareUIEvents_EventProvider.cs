@@ -120,7 +120,7 @@ namespace GrooveDocumentShareTool
                                 // This releases the runtime's reference to the connection point. A
                                 // later add then runs Init and looks it up again from the
                                 // container.
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 // The list is cleared together with the connection point. The null
                                 // checks in add and remove rely on both being null or both being
@@ -183,7 +183,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -241,7 +241,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -299,7 +299,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -357,7 +357,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -415,7 +415,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -473,7 +473,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -531,7 +531,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -589,7 +589,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -647,7 +647,7 @@ namespace GrooveDocumentShareTool
                             m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
                             if (intCount <= 1)
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }//if
@@ -679,6 +679,66 @@ namespace GrooveDocumentShareTool
             // This only suppresses finalization. Advised sinks and the connection point are
             // released solely through the remove methods.
             GC.SuppressFinalize(this);
+        }
+
+        event DGrooveDocumentShareUIEvents_OnLDoubleClickEventHandler DGrooveDocumentShareUIEvents_Event.OnLDoubleClick
+        {
+            add { add_OnLDoubleClick(value); }
+            remove { remove_OnLDoubleClick(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnLButtonDownEventHandler DGrooveDocumentShareUIEvents_Event.OnLButtonDown
+        {
+            add { add_OnLButtonDown(value); }
+            remove { remove_OnLButtonDown(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQueryFocusChangeEventHandler DGrooveDocumentShareUIEvents_Event.OnQueryFocusChange
+        {
+            add { add_OnQueryFocusChange(value); }
+            remove { remove_OnQueryFocusChange(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnFocusChangeEventHandler DGrooveDocumentShareUIEvents_Event.OnFocusChange
+        {
+            add { add_OnFocusChange(value); }
+            remove { remove_OnFocusChange(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQuerySelectionChangeEventHandler DGrooveDocumentShareUIEvents_Event.OnQuerySelectionChange
+        {
+            add { add_OnQuerySelectionChange(value); }
+            remove { remove_OnQuerySelectionChange(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnSelectionChangeEventHandler DGrooveDocumentShareUIEvents_Event.OnSelectionChange
+        {
+            add { add_OnSelectionChange(value); }
+            remove { remove_OnSelectionChange(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQueryBrowseFolderEventHandler DGrooveDocumentShareUIEvents_Event.OnQueryBrowseFolder
+        {
+            add { add_OnQueryBrowseFolder(value); }
+            remove { remove_OnQueryBrowseFolder(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQueryRenameShareObjectEventHandler DGrooveDocumentShareUIEvents_Event.OnQueryRenameShareObject
+        {
+            add { add_OnQueryRenameShareObject(value); }
+            remove { remove_OnQueryRenameShareObject(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQueryDeleteShareObjectEventHandler DGrooveDocumentShareUIEvents_Event.OnQueryDeleteShareObject
+        {
+            add { add_OnQueryDeleteShareObject(value); }
+            remove { remove_OnQueryDeleteShareObject(value); }
+        }
+
+        event DGrooveDocumentShareUIEvents_OnQueryShowRenameEditControlEventHandler DGrooveDocumentShareUIEvents_Event.OnQueryShowRenameEditControl
+        {
+            add { add_OnQueryShowRenameEditControl(value); }
+            remove { remove_OnQueryShowRenameEditControl(value); }
         }
     }
 }

@@ -56,4 +56,11 @@ namespace GrooveDocumentShareTool {
         [DispId(1610743813)]
         bool GetEnableShareObjectPermissions();
     }
+    
+    /// <summary>
+    /// The document-share engine that the command sinks name as the sender. The code calls none of its
+    /// members and gives no IID for it.
+    /// </summary>
+    public interface IGrooveDocumentShareEngine {
+    }
 }

@@ -48,4 +48,11 @@ namespace GrooveDocumentShareTool {
         IGrooveShareObject CreateShareObjectFromElement(
                     [In(), MarshalAs(UnmanagedType.Interface)] GrooveStorageMgr.IGrooveElement i_pElement);
     }
+    
+    /// <summary>
+    /// A share directory, as the factory creates it from a stored element. The code calls none of its
+    /// members and gives no IID for it.
+    /// </summary>
+    public interface IGrooveShareDirectory {
+    }
 }

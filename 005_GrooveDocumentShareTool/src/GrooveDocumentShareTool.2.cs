@@ -35,4 +35,21 @@ namespace GrooveDocumentShareTool
     public delegate void IGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TransferTargetID, [In] int i_NumberFiles);
     [ComVisible(false)]
     public delegate void IGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView);
+
+    [ComVisible(false)]
+    public delegate void IGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TransferTargetID, [In, MarshalAs(UnmanagedType.BStr)] string i_Path, [In, ComAliasName("GrooveDocumentShareTool.GrooveFileSystemObjectType")] GrooveFileSystemObjectType i_FileSystemObjectType, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+
+    /// <summary>
+    /// The managed event view of IGrooveDocumentShareFileTransferEvents; on a host object the runtime creates
+    /// IGrooveDocumentShareFileTransferEvents_EventProvider over it.
+    /// </summary>
+    [ComEventInterface(typeof(IGrooveDocumentShareFileTransferEvents), typeof(IGrooveDocumentShareFileTransferEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IGrooveDocumentShareFileTransferEvents_Event
+    {
+        event IGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler OnFileTransferBegin;
+        event IGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler OnFileTransfer;
+        event IGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler OnFileTransferEnd;
+    }
 }

@@ -162,4 +162,9 @@ namespace GrooveDocumentShareTool
         GrooveMiscServices.IGrooveBSTREnum OpenReadShareObjectIDEnum([In][MarshalAs(UnmanagedType.Interface)] 
         GrooveMiscServices.IGrooveBSTREnum i_pShareObjectIDEnum = null);
     }
+
+    [ComImport, Guid("0D012ABC-CEED-11D2-9C76-00105AA73033"), CoClass(typeof(GrooveDocumentShareViewClass))]
+    public interface GrooveDocumentShareView : IGrooveDocumentShareView, DGrooveDocumentShareUIEvents_Event
+    {
+    }
 }

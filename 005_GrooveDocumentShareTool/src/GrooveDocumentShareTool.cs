@@ -216,7 +216,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         // The connection point is then released and both fields are cleared so the
                         // next add starts over through Init.
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -265,7 +265,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         // An empty list releases the connection point; see the matching step in
                         // remove_OnLDoubleClick.
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -311,7 +311,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -357,7 +357,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -403,7 +403,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -449,7 +449,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -494,7 +494,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -539,7 +539,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -584,7 +584,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -629,7 +629,7 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
                         m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                         if ((tmpCount == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -655,6 +655,70 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
     public void Dispose() {
         Finalize();
         System.GC.SuppressFinalize(this);
+    }
+
+    // Unadvises every helper still held and releases the connection point; Dispose calls it.
+    private void Finalize() {
+        lock (this) {
+            if (m_ConnectionPoint != null) {
+                foreach (IGrooveDocumentShareUIEvents_SinkHelper sink_helper in m_aEventSinkHelpers) {
+                    m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                }
+                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnLDoubleClickEventHandler IGrooveDocumentShareUIEvents_Event.OnLDoubleClick {
+        add { add_OnLDoubleClick(value); }
+        remove { remove_OnLDoubleClick(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnLButtonDownEventHandler IGrooveDocumentShareUIEvents_Event.OnLButtonDown {
+        add { add_OnLButtonDown(value); }
+        remove { remove_OnLButtonDown(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQueryFocusChangeEventHandler IGrooveDocumentShareUIEvents_Event.OnQueryFocusChange {
+        add { add_OnQueryFocusChange(value); }
+        remove { remove_OnQueryFocusChange(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnFocusChangeEventHandler IGrooveDocumentShareUIEvents_Event.OnFocusChange {
+        add { add_OnFocusChange(value); }
+        remove { remove_OnFocusChange(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQuerySelectionChangeEventHandler IGrooveDocumentShareUIEvents_Event.OnQuerySelectionChange {
+        add { add_OnQuerySelectionChange(value); }
+        remove { remove_OnQuerySelectionChange(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnSelectionChangeEventHandler IGrooveDocumentShareUIEvents_Event.OnSelectionChange {
+        add { add_OnSelectionChange(value); }
+        remove { remove_OnSelectionChange(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQueryBrowseFolderEventHandler IGrooveDocumentShareUIEvents_Event.OnQueryBrowseFolder {
+        add { add_OnQueryBrowseFolder(value); }
+        remove { remove_OnQueryBrowseFolder(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQueryRenameShareObjectEventHandler IGrooveDocumentShareUIEvents_Event.OnQueryRenameShareObject {
+        add { add_OnQueryRenameShareObject(value); }
+        remove { remove_OnQueryRenameShareObject(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQueryDeleteShareObjectEventHandler IGrooveDocumentShareUIEvents_Event.OnQueryDeleteShareObject {
+        add { add_OnQueryDeleteShareObject(value); }
+        remove { remove_OnQueryDeleteShareObject(value); }
+    }
+
+    event IGrooveDocumentShareUIEvents_OnQueryShowRenameEditControlEventHandler IGrooveDocumentShareUIEvents_Event.OnQueryShowRenameEditControl {
+        add { add_OnQueryShowRenameEditControl(value); }
+        remove { remove_OnQueryShowRenameEditControl(value); }
     }
 }
 }

@@ -16,7 +16,7 @@ namespace GrooveDocumentShareTool
         "ipboardTargetEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class GrooveDocumentShareViewClass : GrooveDocumentShareView, IGrooveDocumentShareView, DGrooveDocumentShareUIEvents_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveDocumentShareViewCommands, IGrooveDocumentShareViewCommands2, IGrooveDocumentShareViewProperties, DGrooveDocumentShareDragDropTargetEvents_Event, DGrooveDocumentShareFileTransferEvents_Event, DGrooveDocumentShareClipboardTargetEvents_Event, IGrooveDocumentShareUIEvents_Event, IGrooveDocumentShareDragDropTargetEvents_Event, IGrooveDocumentShareFileTransferEvents_Event, IGrooveDocumentShareClipboardTargetEvents_Event
+    public class GrooveDocumentShareViewClass : GrooveDocumentShareView, IGrooveDocumentShareView, DGrooveDocumentShareUIEvents_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveDocumentShareViewCommands, IGrooveDocumentShareViewCommands2, IGrooveDocumentShareViewProperties, DGrooveDocumentShareDragDropTargetEvents_Event, DGrooveDocumentShareFileTransferEvents_Event, DGrooveDocumentShareClipboardTargetEvents_Event
     {
         // Every member uses InternalCall with an extern body, so the runtime supplies the call
         // into the COM object. Adding a managed body or dropping the attribute stops the member
@@ -452,5 +452,32 @@ namespace GrooveDocumentShareTool
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool GetAutoResizeLastColumn();
+        
+        // The dispatch families' events. The IGrooveDocumentShare..._Event families use the same
+        // names, so this class cannot declare them too; they stay reachable through their providers.
+        public virtual extern event DGrooveDocumentShareUIEvents_OnLDoubleClickEventHandler OnLDoubleClick;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnLButtonDownEventHandler OnLButtonDown;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQueryFocusChangeEventHandler OnQueryFocusChange;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnFocusChangeEventHandler OnFocusChange;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQuerySelectionChangeEventHandler OnQuerySelectionChange;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnSelectionChangeEventHandler OnSelectionChange;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQueryBrowseFolderEventHandler OnQueryBrowseFolder;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQueryRenameShareObjectEventHandler OnQueryRenameShareObject;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQueryDeleteShareObjectEventHandler OnQueryDeleteShareObject;
+        public virtual extern event DGrooveDocumentShareUIEvents_OnQueryShowRenameEditControlEventHandler OnQueryShowRenameEditControl;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler OnDrop;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler HandleQueryFileTransferType;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler HandleQueryValidDropTarget;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler OnQueryValidDropTarget;
+        public virtual extern event DGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler OnQueryFileTransferType;
+        public virtual extern event DGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler OnFileTransferBegin;
+        public virtual extern event DGrooveDocumentShareFileTransferEvents_OnFileTransferEventHandler OnFileTransfer;
+        public virtual extern event DGrooveDocumentShareFileTransferEvents_OnFileTransferEndEventHandler OnFileTransferEnd;
+        public virtual extern event DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteEventHandler OnQueryPaste;
+        public virtual extern event DGrooveDocumentShareClipboardTargetEvents_OnQueryPasteAsLinkEventHandler OnQueryPasteAsLink;
+        public virtual extern event DGrooveDocumentShareClipboardTargetEvents_OnPasteCompleteEventHandler OnPasteComplete;
+        public virtual extern event DGrooveDocumentShareClipboardTargetEvents_OnPasteAsLinkCompleteEventHandler OnPasteAsLinkComplete;
     }
 }

@@ -98,7 +98,7 @@ using System.Collections;
 							// point is released, so the next add calls Init again.
 							if (cnt <= 1)
 							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
+								if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -146,7 +146,7 @@ using System.Collections;
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt <= 1)
 							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
+								if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -194,7 +194,7 @@ using System.Collections;
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt <= 1)
 							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
+								if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -242,7 +242,7 @@ using System.Collections;
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (cnt <= 1)
 							{
-								Marshal.ReleaseComObject(m_ConnectionPoint);
+								if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -267,6 +267,48 @@ using System.Collections;
         {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDocumentShareClipboardTargetEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveDocumentShareClipboardTargetEvents_OnQueryPasteEventHandler GrooveDocumentShareTool.IGrooveDocumentShareClipboardTargetEvents_Event.OnQueryPaste
+        {
+            add { add_OnQueryPaste(value); }
+            remove { remove_OnQueryPaste(value); }
+        }
+
+        event IGrooveDocumentShareClipboardTargetEvents_OnQueryPasteAsLinkEventHandler GrooveDocumentShareTool.IGrooveDocumentShareClipboardTargetEvents_Event.OnQueryPasteAsLink
+        {
+            add { add_OnQueryPasteAsLink(value); }
+            remove { remove_OnQueryPasteAsLink(value); }
+        }
+
+        event IGrooveDocumentShareClipboardTargetEvents_OnPasteCompleteEventHandler GrooveDocumentShareTool.IGrooveDocumentShareClipboardTargetEvents_Event.OnPasteComplete
+        {
+            add { add_OnPasteComplete(value); }
+            remove { remove_OnPasteComplete(value); }
+        }
+
+        event IGrooveDocumentShareClipboardTargetEvents_OnPasteAsLinkCompleteEventHandler GrooveDocumentShareTool.IGrooveDocumentShareClipboardTargetEvents_Event.OnPasteAsLinkComplete
+        {
+            add { add_OnPasteAsLinkComplete(value); }
+            remove { remove_OnPasteAsLinkComplete(value); }
         }
     }	
 

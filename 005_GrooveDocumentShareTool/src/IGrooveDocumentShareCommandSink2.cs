@@ -16,4 +16,19 @@ namespace GrooveDocumentShareTool
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnChangeFileContents2([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareEngine i_pEngine, [In][MarshalAs(UnmanagedType.BStr)] string i_ParentID, [In][MarshalAs(UnmanagedType.BStr)] string i_ShareObjectID, [In] bool i_LocallyGenerated);
 	}
+
+	[ComVisible(false)]
+	public delegate void IGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareEngine i_pEngine, [In][MarshalAs(UnmanagedType.BStr)] string i_ParentID, [In][MarshalAs(UnmanagedType.BStr)] string i_ShareObjectID, [In] bool i_LocallyGenerated);
+
+	/// <summary>
+	/// The managed event view of IGrooveDocumentShareCommandSink2; on a host object the runtime creates
+	/// IGrooveDocumentShareCommandSink2_EventProvider over it.
+	/// </summary>
+	[ComEventInterface(typeof(IGrooveDocumentShareCommandSink2), typeof(IGrooveDocumentShareCommandSink2_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface IGrooveDocumentShareCommandSink2_Event
+	{
+		event IGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler OnChangeFileContents2;
+	}
 }

@@ -47,4 +47,31 @@ namespace GrooveDocumentShareTool
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OnQueryFileTransferType([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In][MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] int i_KeyState, [In] bool i_RightMouseDown, [In][MarshalAs(UnmanagedType.Interface)] IGrooveEventResult i_pIEventResult);
 	}
+
+	[ComVisible(false)]
+	public delegate void IGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In][MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In][MarshalAs(UnmanagedType.Interface)] IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void IGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In][MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In][MarshalAs(UnmanagedType.Interface)] IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void IGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In][MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In][MarshalAs(UnmanagedType.Interface)] IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void IGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler([In][MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In][MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] int i_KeyState, [In] bool i_RightMouseDown, [In][MarshalAs(UnmanagedType.Interface)] IGrooveEventResult i_pIEventResult);
+
+	/// <summary>
+	/// The managed event view of IGrooveDocumentShareDragDropTargetEvents; on a host object the runtime creates
+	/// IGrooveDocumentShareDragDropTargetEvents_EventProvider over it.
+	/// </summary>
+	[ComEventInterface(typeof(IGrooveDocumentShareDragDropTargetEvents), typeof(IGrooveDocumentShareDragDropTargetEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface IGrooveDocumentShareDragDropTargetEvents_Event
+	{
+		event IGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler OnDragEnter;
+		event IGrooveDocumentShareDragDropTargetEvents_OnDragLeaveEventHandler OnDragLeave;
+		event IGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler OnDrop;
+		event IGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler HandleQueryFileTransferType;
+		event IGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler HandleQueryValidDropTarget;
+		event IGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler OnQueryValidDropTarget;
+		event IGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler OnQueryFileTransferType;
+	}
 }

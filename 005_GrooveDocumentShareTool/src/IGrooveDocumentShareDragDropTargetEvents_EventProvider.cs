@@ -82,7 +82,7 @@ namespace GrooveDocumentShareTool
                             // fields are cleared, so the next add calls Init again.
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -134,7 +134,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -184,7 +184,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -234,7 +234,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -284,7 +284,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -334,7 +334,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -384,7 +384,7 @@ namespace GrooveDocumentShareTool
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count == 1)
                             {
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -411,6 +411,48 @@ namespace GrooveDocumentShareTool
         public void Dispose()
         {
             GC.SuppressFinalize(this);
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnDragEnter
+        {
+            add { add_OnDragEnter(value); }
+            remove { remove_OnDragEnter(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_OnDragLeaveEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnDragLeave
+        {
+            add { add_OnDragLeave(value); }
+            remove { remove_OnDragLeave(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnDrop
+        {
+            add { add_OnDrop(value); }
+            remove { remove_OnDrop(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.HandleQueryFileTransferType
+        {
+            add { add_HandleQueryFileTransferType(value); }
+            remove { remove_HandleQueryFileTransferType(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.HandleQueryValidDropTarget
+        {
+            add { add_HandleQueryValidDropTarget(value); }
+            remove { remove_HandleQueryValidDropTarget(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnQueryValidDropTarget
+        {
+            add { add_OnQueryValidDropTarget(value); }
+            remove { remove_OnQueryValidDropTarget(value); }
+        }
+
+        event IGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnQueryFileTransferType
+        {
+            add { add_OnQueryFileTransferType(value); }
+            remove { remove_OnQueryFileTransferType(value); }
         }
     }
 }

@@ -93,4 +93,46 @@ namespace GrooveDocumentShareTool
 
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void DGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_TargetID, [System.Runtime.InteropServices.In] bool i_RightMouseDown);
+
+	[ComVisible(false)]
+	public delegate void DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine i_pEngine, [In, MarshalAs(UnmanagedType.BStr)] string i_ParentID, [In, MarshalAs(UnmanagedType.BStr)] string i_ShareObjectID, [In] bool i_LocallyGenerated);
+
+	/// <summary>
+	/// The managed event view of DGrooveDocumentShareCommandSink2; on a host object the runtime creates
+	/// DGrooveDocumentShareCommandSink2_EventProvider over it.
+	/// </summary>
+	[ComEventInterface(typeof(DGrooveDocumentShareCommandSink2), typeof(DGrooveDocumentShareCommandSink2_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface DGrooveDocumentShareCommandSink2_Event
+	{
+		event DGrooveDocumentShareCommandSink2_OnChangeFileContents2EventHandler OnChangeFileContents2;
+	}
+
+	[ComVisible(false)]
+	public delegate void DGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void DGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void DGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] bool i_RightMouseDown, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+	[ComVisible(false)]
+	public delegate void DGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_TargetID, [In] int i_KeyState, [In] bool i_RightMouseDown, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult i_pIEventResult);
+
+	/// <summary>
+	/// The managed event view of DGrooveDocumentShareDragDropTargetEvents; on a host object the runtime creates
+	/// DGrooveDocumentShareDragDropTargetEvents_EventProvider over it.
+	/// </summary>
+	[ComEventInterface(typeof(DGrooveDocumentShareDragDropTargetEvents), typeof(DGrooveDocumentShareDragDropTargetEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface DGrooveDocumentShareDragDropTargetEvents_Event
+	{
+		event DGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler OnDragEnter;
+		event DGrooveDocumentShareDragDropTargetEvents_OnDragLeaveEventHandler OnDragLeave;
+		event DGrooveDocumentShareDragDropTargetEvents_OnDropEventHandler OnDrop;
+		event DGrooveDocumentShareDragDropTargetEvents_HandleQueryFileTransferTypeEventHandler HandleQueryFileTransferType;
+		event DGrooveDocumentShareDragDropTargetEvents_HandleQueryValidDropTargetEventHandler HandleQueryValidDropTarget;
+		event DGrooveDocumentShareDragDropTargetEvents_OnQueryValidDropTargetEventHandler OnQueryValidDropTarget;
+		event DGrooveDocumentShareDragDropTargetEvents_OnQueryFileTransferTypeEventHandler OnQueryFileTransferType;
+	}
 }

@@ -135,6 +135,11 @@ namespace GrooveDocumentShareTool
         bool FindSizeLimit(out double o_pSizeLimit);
     }
 
+    [ComImport, Guid("B68249C5-FB08-40C2-96E3-0315A1FCD10A"), CoClass(typeof(GrooveFilesDownloadSettingsClass))]
+    public interface GrooveFilesDownloadSettings : IGrooveFilesDownloadSettings
+    {
+    }
+
     [ComImport, Guid("3BF09DC4-AB8B-4052-905A-90531C316999"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveFilesDownloadSettingsFactory
     {
@@ -145,6 +150,11 @@ namespace GrooveDocumentShareTool
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020000)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IGrooveFilesDownloadSettings Create([In] bool i_Automatic, [Optional, DefaultParameterValue(0.0), In] double i_SizeLimit);
+    }
+
+    [ComImport, Guid("3BF09DC4-AB8B-4052-905A-90531C316999"), CoClass(typeof(GrooveFilesDownloadSettingsFactoryClass))]
+    public interface GrooveFilesDownloadSettingsFactory : IGrooveFilesDownloadSettingsFactory
+    {
     }
 
     /// <summary>

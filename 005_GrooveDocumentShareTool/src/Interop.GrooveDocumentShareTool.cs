@@ -93,7 +93,7 @@ namespace GrooveDocumentShareTool
                                 // nulled, so the next add calls Init again.
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -124,6 +124,24 @@ namespace GrooveDocumentShareTool
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDocumentShareCommandSink2_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 
@@ -252,7 +270,7 @@ namespace GrooveDocumentShareTool
                                 // released.
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -314,7 +332,7 @@ namespace GrooveDocumentShareTool
 
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -377,7 +395,7 @@ namespace GrooveDocumentShareTool
                                 // connections stay advised.
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -407,6 +425,24 @@ namespace GrooveDocumentShareTool
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDocumentShareFileTransferEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 
@@ -532,7 +568,7 @@ namespace GrooveDocumentShareTool
                                 // only when the last handler of any of them goes.
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -592,7 +628,7 @@ namespace GrooveDocumentShareTool
 
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -652,7 +688,7 @@ namespace GrooveDocumentShareTool
 
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -712,7 +748,7 @@ namespace GrooveDocumentShareTool
 
                                 if (count == 1)
                                 {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
                                     m_aEventSinkHelpers = null;
                                 }
@@ -738,6 +774,24 @@ namespace GrooveDocumentShareTool
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDocumentShareClipboardTargetEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 

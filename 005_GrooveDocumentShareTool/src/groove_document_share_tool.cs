@@ -302,7 +302,7 @@ namespace GrooveDocumentShareTool
 									// released and both fields are cleared. The next add then sees
 									// null and runs Init again, which finds the connection point
 									// and creates a new list.
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									// The loop always stops after the first match, whether or not
@@ -389,7 +389,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -474,7 +474,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -559,7 +559,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -645,7 +645,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -731,7 +731,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -817,7 +817,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -902,7 +902,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -987,7 +987,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -1072,7 +1072,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -1157,7 +1157,7 @@ namespace GrooveDocumentShareTool
 									{
 										break;
 									}
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 									break;
@@ -1265,6 +1265,24 @@ namespace GrooveDocumentShareTool
 		{
 			add { add_OnConflict(value); }
 			remove { remove_OnConflict(value); }
+		}
+
+		// Unadvises every helper still held and releases the connection point; Dispose calls it.
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (GrooveDocumentShareTool.IGrooveDocumentShareCommandSink_SinkHelper sink_helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+					}
+					if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 	}
 	

@@ -32,4 +32,8 @@ namespace GrooveMiscServices
     public interface IGrooveURI
     {
     }
+
+    public interface IGrooveEventResult
+    {
+    }
 }
