@@ -18,6 +18,7 @@ namespace Tests
             typeof(GrooveWin32UI.IGrooveDeviceImageAsyncEvents).Assembly,
             typeof(GrooveDynamicsMgr.DGrooveDynamicsManagerSink).Assembly,
             typeof(GrooveDocumentShareTool.DGrooveDocumentShareUIEvents).Assembly,
+            typeof(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate).Assembly,
         };
 
         public static IEnumerable<object[]> EventInterfaces()

@@ -116,7 +116,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // Reached only when the removed sink was the only entry. The connection
                         // point is released so the next add looks it up again through Init.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -195,7 +195,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // The last sink is gone, so the connection point is released and both
                         // fields are cleared for a later Init.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -270,7 +270,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // Releasing here forces the next add to look up the connection point
                         // again.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -346,7 +346,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // The list had only this sink, so the connection point is released and
                         // both fields are reset.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -420,7 +420,7 @@ namespace GrooveFilesToolDataDelegate
                      if (Count == 1)
                      {
                         // The last sink is gone; the next add will run Init again.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -495,7 +495,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // Releasing the connection point here lets a later add reconnect from
                         // scratch.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -570,7 +570,7 @@ namespace GrooveFilesToolDataDelegate
                      {
                         // The only sink was removed, so the connection point is released and the
                         // fields cleared.
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                      }
@@ -596,6 +596,66 @@ namespace GrooveFilesToolDataDelegate
          // a second time.
          Finalize();
          System.GC.SuppressFinalize(this);
+      }
+
+      // Unadvises every helper still held and releases the connection point; Dispose calls it.
+      private void Finalize()
+      {
+        lock (this)
+        {
+          if (m_ConnectionPoint != null)
+          {
+            foreach (DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+            {
+              m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+            }
+            if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+          }
+        }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnReplacedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnReplaced
+      {
+        add { add_OnReplaced(value); }
+        remove { remove_OnReplaced(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnRenamedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnRenamed
+      {
+        add { add_OnRenamed(value); }
+        remove { remove_OnRenamed(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnLastModifiedTimeChangedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnLastModifiedTimeChanged
+      {
+        add { add_OnLastModifiedTimeChanged(value); }
+        remove { remove_OnLastModifiedTimeChanged(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnContentsChangedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnContentsChanged
+      {
+        add { add_OnContentsChanged(value); }
+        remove { remove_OnContentsChanged(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnConflictEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnConflict
+      {
+        add { add_OnConflict(value); }
+        remove { remove_OnConflict(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnDownloadSettingsChangedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnDownloadSettingsChanged
+      {
+        add { add_OnDownloadSettingsChanged(value); }
+        remove { remove_OnDownloadSettingsChanged(value); }
+      }
+
+      event DGrooveAggregatedFilesToolDataDelegateListener_OnMovedEventHandler DGrooveAggregatedFilesToolDataDelegateListener_Event.OnMoved
+      {
+        add { add_OnMoved(value); }
+        remove { remove_OnMoved(value); }
       }
    };
    

@@ -74,12 +74,29 @@ namespace GrooveFilesToolDataDelegate
 	}
 
 	/// <summary>
+	/// The data delegate's default interface. Callbacks pass it as their sender; the code calls none
+	/// of its members and gives no IID for it.
+	/// </summary>
+	public interface IGrooveFilesToolDataDelegate
+	{
+	}
+
+	/// <summary>
+	/// The coclass interface of GrooveFilesToolDataDelegateClass. Its first interface has no IID in
+	/// the code, so it cannot be a COM import.
+	/// </summary>
+	[CoClass(typeof(GrooveFilesToolDataDelegateClass))]
+	public interface GrooveFilesToolDataDelegate : IGrooveFilesToolDataDelegate, DGrooveFilesToolDataDelegateListener_Event
+	{
+	}
+
+	/// <summary>
 	/// The source list holds interface names, each ending in a null character, and the whole list
 	/// ends with a double null. Each name must match an event interface the class implements, or
 	/// event hookup for that interface fails.
 	/// </summary>
 	[ComImport, Guid("1A464830-A6FC-4AE5-BE7F-BB08B10AB9BB"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener\0GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateListener\0GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateListener\0GrooveFilesToolDataDelegate.DGrooveAggregatedFilesToolDataDelegateListener\0GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateDownloadListener\0GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateDownloadListener\0GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener\0GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener\0\0")]
-	public class GrooveFilesToolDataDelegateClass : GrooveFilesToolDataDelegate, IGrooveFilesToolDataDelegate, DGrooveFilesToolDataDelegateListener_Event, IGrooveFilesToolObjectFactory, GrooveMiscServices.IGrooveSupportPermissions, GrooveMiscServices.IGrooveUnreadDataContainer, IGrooveFilesToolDataDelegateListener_Event, IGrooveAggregatedFilesToolDataDelegateListener_Event, DGrooveAggregatedFilesToolDataDelegateListener_Event, DGrooveFilesToolDataDelegateDownloadListener_Event, IGrooveFilesToolDataDelegateDownloadListener_Event, IGrooveFilesToolDataDelegateSynchronousListener_Event, IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event
+	public class GrooveFilesToolDataDelegateClass : GrooveFilesToolDataDelegate, IGrooveFilesToolDataDelegate, DGrooveFilesToolDataDelegateListener_Event, IGrooveFilesToolObjectFactory, GrooveMiscServices.IGrooveSupportPermissions, GrooveMiscServices.IGrooveUnreadDataContainer, DGrooveAggregatedFilesToolDataDelegateListener_Event, DGrooveFilesToolDataDelegateDownloadListener_Event, IGrooveFilesToolDataDelegateSynchronousListener_Event, IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event
 	{
 		/// <summary>
 		/// i_FullName is the path of the new file inside the tool. The contents are read from the
@@ -98,6 +115,40 @@ namespace GrooveFilesToolDataDelegate
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void MarkAllUnread();
+
+		// The events of the listeners whose names no other family shares. The I listener, I
+		// aggregated listener and I download listener use the D families' names, so this class
+		// cannot declare them too; they stay reachable through their providers.
+		public virtual extern event DGrooveFilesToolDataDelegateListener_OnAddedEventHandler OnAdded;
+		public virtual extern event DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler OnRemoved;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnReplacedEventHandler OnReplaced;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnRenamedEventHandler OnRenamed;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnLastModifiedTimeChangedEventHandler OnLastModifiedTimeChanged;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnContentsChangedEventHandler OnContentsChanged;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnConflictEventHandler OnConflict;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnDownloadSettingsChangedEventHandler OnDownloadSettingsChanged;
+		public virtual extern event DGrooveAggregatedFilesToolDataDelegateListener_OnMovedEventHandler OnMoved;
+		public virtual extern event DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler OnStateChanged;
+		public virtual extern event IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler OnBeforeAdded;
+		public virtual extern event IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler OnAfterAdded;
+		public virtual extern event IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler OnBeforeRemoved;
+		public virtual extern event IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler OnAfterRemoved;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler OnBeforeReplaced;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler OnAfterReplaced;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler OnBeforeRenamed;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler OnAfterRenamed;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler OnBeforeLastModifiedTimeChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler OnAfterLastModifiedTimeChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler OnBeforeFileContentsChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler OnAfterFileContentsChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler OnBeforeConflictProcessed;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler OnAfterConflictProcessed;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler OnBeforeDownloadSettingsChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler OnAfterDownloadSettingsChanged;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler OnBeforeMoved;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler OnAfterMoved;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler OnBeforeFileContentsDownloadProcessed;
+		public virtual extern event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler OnAfterFileContentsDownloadProcessed;
 	}
 
 	[Guid("327DC4FB-14D3-478C-A3E0-F6EBD3AFD5D0")]
@@ -271,7 +322,22 @@ namespace GrooveFilesToolDataDelegate
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool CanModify([In] int i_Mask = 0);
 
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern bool get_CanRemove();
+		public virtual extern bool CanRemove
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+	}
+
+	/// <summary>
+	/// The managed event view of DGrooveFilesToolDataDelegateDownloadListener; on a host object the runtime creates
+	/// DGrooveFilesToolDataDelegateDownloadListener_EventProvider over it.
+	/// </summary>
+	[ComEventInterface(typeof(DGrooveFilesToolDataDelegateDownloadListener), typeof(DGrooveFilesToolDataDelegateDownloadListener_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface DGrooveFilesToolDataDelegateDownloadListener_Event
+	{
+		event DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler OnStateChanged;
 	}
 }

@@ -18,7 +18,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public int m_dwCookie = 0;
 
-        public void OnAdded(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
+        public void OnAdded(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
         {
             // Events for a delegate that is still null arrive as no-ops instead of a
             // NullReferenceException.
@@ -28,7 +28,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnRemoved(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
+        public void OnRemoved(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
         {
             if ((this.m_OnRemovedDelegate != null))
             {
@@ -95,7 +95,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnAdded(DGrooveFilesToolDataDelegateListener_OnAddedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
+            DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -110,7 +110,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper();
+                tmpSinkHelper = new DGrooveFilesToolDataDelegateListener_SinkHelper();
                 tmpCookie = 0;
                 // Each handler gets its own sink helper and its own Advise cookie, so one provider
                 // can hold many helpers on the same connection point.
@@ -136,7 +136,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
+            DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -151,7 +151,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((DGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             // Delegate Equals compares target and method, so a separately created
                             // delegate for the same method on the same object matches. Helpers
                             // that hold a different event's delegate have null here and are
@@ -177,7 +177,7 @@ namespace GrooveFilesToolDataDelegate
                                 // and both fields are cleared. The next add call then finds
                                 // m_ConnectionPoint null and runs Init again for a fresh
                                 // connection point and list.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -200,7 +200,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnRemoved(DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
+            DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -212,7 +212,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper();
+                tmpSinkHelper = new DGrooveFilesToolDataDelegateListener_SinkHelper();
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
@@ -233,7 +233,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
+            DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -245,7 +245,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.DGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((DGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnRemovedDelegate != null) 
                                         && tmpSinkHelper.m_OnRemovedDelegate.Equals(a)))
                             {
@@ -259,7 +259,7 @@ namespace GrooveFilesToolDataDelegate
                                     break;
                                 }
 
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -295,6 +295,36 @@ namespace GrooveFilesToolDataDelegate
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        // Unadvises every helper still held and releases the connection point; Dispose runs it.
+        ~DGrooveFilesToolDataDelegateListener_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveFilesToolDataDelegateListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event DGrooveFilesToolDataDelegateListener_OnAddedEventHandler DGrooveFilesToolDataDelegateListener_Event.OnAdded
+        {
+            add { add_OnAdded(value); }
+            remove { remove_OnAdded(value); }
+        }
+
+        event DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler DGrooveFilesToolDataDelegateListener_Event.OnRemoved
+        {
+            add { add_OnRemoved(value); }
+            remove { remove_OnRemoved(value); }
+        }
     }
 
     /// <summary>
@@ -315,7 +345,7 @@ namespace GrooveFilesToolDataDelegate
 
         public int m_dwCookie = 0;
 
-        public void OnBeforeAdded(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, GrooveFilesToolDataDelegate.IGrooveFilesToolObject d)
+        public void OnBeforeAdded(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, IGrooveFilesToolObject d)
         {
             if ((this.m_OnBeforeAddedDelegate != null))
             {
@@ -323,7 +353,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnAfterAdded(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, GrooveFilesToolDataDelegate.IGrooveFilesToolObject d)
+        public void OnAfterAdded(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, IGrooveFilesToolObject d)
         {
             if ((this.m_OnAfterAddedDelegate != null))
             {
@@ -331,7 +361,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnBeforeRemoved(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, GrooveFilesToolDataDelegate.IGrooveFilesToolObject d)
+        public void OnBeforeRemoved(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, IGrooveFilesToolObject d)
         {
             if ((this.m_OnBeforeRemovedDelegate != null))
             {
@@ -339,7 +369,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnAfterRemoved(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, GrooveFilesToolDataDelegate.IGrooveFilesToolObject d)
+        public void OnAfterRemoved(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, IGrooveFilesToolObject d)
         {
             if ((this.m_OnAfterRemovedDelegate != null))
             {
@@ -399,7 +429,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnBeforeAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -411,7 +441,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
+                tmpSinkHelper = new IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
@@ -433,7 +463,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -445,7 +475,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             // Helpers for the other three events have a null delegate here and
                             // never match.
                             if (((tmpSinkHelper.m_OnBeforeAddedDelegate != null) 
@@ -462,7 +492,7 @@ namespace GrooveFilesToolDataDelegate
 
                                 // The last helper is gone, so the connection point is released and
                                 // the list cleared. The next add re-runs Init.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -485,7 +515,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnAfterAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -495,7 +525,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
+                tmpSinkHelper = new IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
@@ -515,7 +545,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -527,7 +557,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnAfterAddedDelegate != null) 
                                         && tmpSinkHelper.m_OnAfterAddedDelegate.Equals(a)))
                             {
@@ -538,7 +568,7 @@ namespace GrooveFilesToolDataDelegate
                                     break;
                                 }
 
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -561,7 +591,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnBeforeRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -571,7 +601,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
+                tmpSinkHelper = new IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
@@ -591,7 +621,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -603,7 +633,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnBeforeRemovedDelegate != null) 
                                         && tmpSinkHelper.m_OnBeforeRemovedDelegate.Equals(a)))
                             {
@@ -614,7 +644,7 @@ namespace GrooveFilesToolDataDelegate
                                     break;
                                 }
 
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -637,7 +667,7 @@ namespace GrooveFilesToolDataDelegate
         /// </summary>
         public void add_OnAfterRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler a)
         {
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
             try
             {
@@ -647,7 +677,7 @@ namespace GrooveFilesToolDataDelegate
                     this.Init();
                 }
 
-                tmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
+                tmpSinkHelper = new IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper();
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
@@ -667,7 +697,7 @@ namespace GrooveFilesToolDataDelegate
         {
             int tmpEventSinkCount;
             int tmpIndex;
-            GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
+            IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             try
             {
                 System.Threading.Monitor.Enter(this);
@@ -679,7 +709,7 @@ namespace GrooveFilesToolDataDelegate
                     {
                         do
                         {
-                            tmpSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                            tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnAfterRemovedDelegate != null) 
                                         && tmpSinkHelper.m_OnAfterRemovedDelegate.Equals(a)))
                             {
@@ -690,7 +720,7 @@ namespace GrooveFilesToolDataDelegate
                                     break;
                                 }
 
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -726,6 +756,48 @@ namespace GrooveFilesToolDataDelegate
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        // Unadvises every helper still held and releases the connection point; Dispose runs it.
+        ~IGrooveFilesToolDataDelegateSynchronousListener_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler IGrooveFilesToolDataDelegateSynchronousListener_Event.OnBeforeAdded
+        {
+            add { add_OnBeforeAdded(value); }
+            remove { remove_OnBeforeAdded(value); }
+        }
+
+        event IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler IGrooveFilesToolDataDelegateSynchronousListener_Event.OnAfterAdded
+        {
+            add { add_OnAfterAdded(value); }
+            remove { remove_OnAfterAdded(value); }
+        }
+
+        event IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler IGrooveFilesToolDataDelegateSynchronousListener_Event.OnBeforeRemoved
+        {
+            add { add_OnBeforeRemoved(value); }
+            remove { remove_OnBeforeRemoved(value); }
+        }
+
+        event IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler IGrooveFilesToolDataDelegateSynchronousListener_Event.OnAfterRemoved
+        {
+            add { add_OnAfterRemoved(value); }
+            remove { remove_OnAfterRemoved(value); }
+        }
     }
 
     /// <summary>
@@ -752,7 +824,7 @@ namespace GrooveFilesToolDataDelegate
 
         public int m_dwCookie = 0;
 
-        public void OnReplaced(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
+        public void OnReplaced(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
         {
             if ((this.m_OnReplacedDelegate != null))
             {
@@ -764,7 +836,7 @@ namespace GrooveFilesToolDataDelegate
         /// The four strings are passed through in the order received. This sink does not read or
         /// check them.
         /// </summary>
-        public void OnRenamed(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e, string f)
+        public void OnRenamed(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e, string f)
         {
             if ((this.m_OnRenamedDelegate != null))
             {
@@ -772,7 +844,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnLastModifiedTimeChanged(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
+        public void OnLastModifiedTimeChanged(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
         {
             if ((this.m_OnLastModifiedTimeChangedDelegate != null))
             {
@@ -780,7 +852,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnContentsChanged(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
+        public void OnContentsChanged(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d)
         {
             if ((this.m_OnContentsChangedDelegate != null))
             {
@@ -788,7 +860,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnConflict(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e)
+        public void OnConflict(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e)
         {
             if ((this.m_OnConflictDelegate != null))
             {
@@ -799,7 +871,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Unlike the other callbacks, this one carries a single string after the context.
         /// </summary>
-        public void OnDownloadSettingsChanged(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c)
+        public void OnDownloadSettingsChanged(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c)
         {
             if ((this.m_OnDownloadSettingsChangedDelegate != null))
             {
@@ -807,7 +879,7 @@ namespace GrooveFilesToolDataDelegate
             }
         }
 
-        public void OnMoved(GrooveFilesToolDataDelegate.IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e)
+        public void OnMoved(IGrooveFilesToolDataDelegate a, GrooveDynamicsMgr.IGrooveEngineOperationExecutionContext b, string c, string d, string e)
         {
             if ((this.m_OnMovedDelegate != null))
             {

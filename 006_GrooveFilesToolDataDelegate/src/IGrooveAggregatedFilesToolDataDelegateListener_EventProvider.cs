@@ -130,7 +130,7 @@ namespace GrooveFilesToolDataDelegate
                             // Last subscription gone: the connection point's COM reference is
                             // released and both fields are cleared, so the next add calls Init
                             // again and starts fresh.
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -199,7 +199,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -266,7 +266,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -333,7 +333,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -400,7 +400,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -467,7 +467,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -534,7 +534,7 @@ namespace GrooveFilesToolDataDelegate
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -565,6 +565,66 @@ namespace GrooveFilesToolDataDelegate
         {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveAggregatedFilesToolDataDelegateListener_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnReplacedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnReplaced
+        {
+            add { add_OnReplaced(value); }
+            remove { remove_OnReplaced(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnRenamedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnRenamed
+        {
+            add { add_OnRenamed(value); }
+            remove { remove_OnRenamed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnLastModifiedTimeChangedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnLastModifiedTimeChanged
+        {
+            add { add_OnLastModifiedTimeChanged(value); }
+            remove { remove_OnLastModifiedTimeChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnContentsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnContentsChanged
+        {
+            add { add_OnContentsChanged(value); }
+            remove { remove_OnContentsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnConflictEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnConflict
+        {
+            add { add_OnConflict(value); }
+            remove { remove_OnConflict(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnDownloadSettingsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnDownloadSettingsChanged
+        {
+            add { add_OnDownloadSettingsChanged(value); }
+            remove { remove_OnDownloadSettingsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateListener_OnMovedEventHandler IGrooveAggregatedFilesToolDataDelegateListener_Event.OnMoved
+        {
+            add { add_OnMoved(value); }
+            remove { remove_OnMoved(value); }
         }
     }
 }

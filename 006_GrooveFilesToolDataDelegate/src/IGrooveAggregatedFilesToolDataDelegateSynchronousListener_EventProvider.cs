@@ -15,7 +15,7 @@ namespace GrooveFilesToolDataDelegate {
     /// <summary>
     ///IGrooveAggregatedFilesToolDataDelegateSynchronousListener_EventProvider 
     ///</summary>
-    internal sealed class IGrooveAggregatedFilesToolDataDelegateSynchronousListener_EventProvider : GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event, System.IDisposable {
+    internal sealed class IGrooveAggregatedFilesToolDataDelegateSynchronousListener_EventProvider : IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event, System.IDisposable {
         
         // Object that will fire the events.
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -67,12 +67,12 @@ namespace GrooveFilesToolDataDelegate {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        // OnBeforeReplaced `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEvent'
-        public void add_OnBeforeReplaced(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler handler) {
+        // OnBeforeReplaced `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEvent'
+        public void add_OnBeforeReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler handler) {
             // Each handler gets its own sink helper and its own Advise connection. Adding three
             // handlers to any mix of events gives three connections, three list entries and three
             // distinct cookies.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             // This lock uses the same monitor that the remove_ methods enter with
             // Monitor.Enter(this). An add therefore cannot interleave with a removal that is
@@ -83,7 +83,7 @@ namespace GrooveFilesToolDataDelegate {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Advise hands the new helper to the source as its sink. If Advise throws, the
                 // helper has not been added to the list yet and the lock statement still releases
                 // the monitor, so the list never holds a helper without a cookie.
@@ -106,7 +106,7 @@ namespace GrooveFilesToolDataDelegate {
         /// h1 takes out A at index 0 and unadvises its cookie, while B and C stay. A second call
         /// removes C. Removing h2 afterwards sees Count 1 and also releases the connection point.
         /// </summary>
-        public void remove_OnBeforeReplaced(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler handler) {
+        public void remove_OnBeforeReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler handler) {
             // Enters the same monitor that the add_ methods take with lock (this), so an add
             // cannot change the list while it is being scanned.
             System.Threading.Monitor.Enter(this);
@@ -122,8 +122,8 @@ namespace GrooveFilesToolDataDelegate {
                 // The scan starts at index 0, so when several helpers hold equal handlers, the one
                 // added earliest is removed first.
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     // Delegate equality compares the target object and the method. A separately
                     // created delegate for the same method on the same object therefore matches,
                     // while helpers registered for other events do not pass this test.
@@ -142,7 +142,7 @@ namespace GrooveFilesToolDataDelegate {
                             // ReleaseComObject drops the runtime wrapper's reference to the
                             // connection point. m_ConnectionPointContainer is kept, so a later add
                             // can run Init again.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             // Nulling both fields puts the object back in its initial state: the
                             // next add sees a null connection point, calls Init, finds the
@@ -160,18 +160,18 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterReplaced `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEvent'
-        public void add_OnAfterReplaced(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler handler) {
+        // OnAfterReplaced `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEvent'
+        public void add_OnAfterReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler handler) {
             // Works like the OnBeforeReplaced registration, but the helper carries only the
             // OnAfterReplaced delegate. A listener that wants both notifications around a replace
             // makes two add calls and ends up with two connections.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Every Advise call creates a separate connection even if an identical handler is
                 // already registered. The source then calls each of those sinks.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -188,15 +188,15 @@ namespace GrooveFilesToolDataDelegate {
         /// removes X only, and Y stays connected. A second call then sees Count 1, removes Y and
         /// releases the connection point as well.
         /// </summary>
-        public void remove_OnAfterReplaced(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler handler) {
+        public void remove_OnAfterReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterReplacedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterReplacedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -204,7 +204,7 @@ namespace GrooveFilesToolDataDelegate {
                         // If one OnAfterReplaced helper is the only entry, Count is 1 here. After
                         // its Unadvise, both the list and the connection point are discarded.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -215,17 +215,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeRenamed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEvent'
-        public void add_OnBeforeRenamed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler handler) {
+        // OnBeforeRenamed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEvent'
+        public void add_OnBeforeRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler handler) {
             // The lock covers Init, Advise and the list append. To other add_ and remove_ calls
             // these three changes appear as a single step.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The source chooses the integer cookie. It is copied into the helper right away,
                 // because the helper is the only place that records which connection it owns.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -242,15 +242,15 @@ namespace GrooveFilesToolDataDelegate {
         /// calling with h skips index 0, because its OnBeforeRenamed slot does not equal h. It then
         /// removes index 1 and leaves index 0 connected.
         /// </summary>
-        public void remove_OnBeforeRenamed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler handler) {
+        public void remove_OnBeforeRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     // A null slot is ruled out before Equals is called, so the comparison is never
                     // made on a missing delegate.
                     if (((TmpEventSinkHelper.m_OnBeforeRenamedDelegate != null) 
@@ -261,7 +261,7 @@ namespace GrooveFilesToolDataDelegate {
                         // open for the remaining helper. Only a count of exactly 1 leads to the
                         // release.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -272,17 +272,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterRenamed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEvent'
-        public void add_OnAfterRenamed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler handler) {
+        // OnAfterRenamed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEvent'
+        public void add_OnAfterRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler handler) {
             // The after-rename registration needs the connection point before Advise. After a full
             // release, this test sends the call through Init again.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The new helper becomes a sink of the shared connection point. Its cookie
                 // identifies this one advise, not the event type.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -298,15 +298,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes the first helper whose OnAfterRenamed delegate equals handler. A second equal
         /// registration needs a second call.
         /// </summary>
-        public void remove_OnAfterRenamed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler handler) {
+        public void remove_OnAfterRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     // An equal handler is enough to match, even if it is not the same delegate
                     // instance that was passed to add_OnAfterRenamed.
                     if (((TmpEventSinkHelper.m_OnAfterRenamedDelegate != null) 
@@ -317,7 +317,7 @@ namespace GrooveFilesToolDataDelegate {
                         // Count is 1, so after Unadvise the list is dropped, and the next add of
                         // any event calls Init first.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -328,17 +328,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeLastModifiedTimeChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEvent'
-        public void add_OnBeforeLastModifiedTimeChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler handler) {
+        // OnBeforeLastModifiedTimeChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEvent'
+        public void add_OnBeforeLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler handler) {
             // Registration for the notification before a last-modified time changes. Like every
             // add_ method, it makes one helper and one connection per call.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Advise is a call into the source object made while the monitor is held, so other
                 // adds and removes on this instance wait until it returns.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -354,15 +354,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Scans the shared list for the first helper whose OnBeforeLastModifiedTimeChanged
         /// delegate equals handler. Helpers of the other fifteen events are passed over.
         /// </summary>
-        public void remove_OnBeforeLastModifiedTimeChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler handler) {
+        public void remove_OnBeforeLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate.Equals(handler))) {
                         // After RemoveAt the later entries shift down by one. The loop stops right
@@ -373,7 +373,7 @@ namespace GrooveFilesToolDataDelegate {
                         // Removing this one keeps the connection point for the OnAfterMoved
                         // helper.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -384,17 +384,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterLastModifiedTimeChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEvent'
-        public void add_OnAfterLastModifiedTimeChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler handler) {
+        // OnAfterLastModifiedTimeChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEvent'
+        public void add_OnAfterLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler handler) {
             // The after-timestamp registration follows the same steps. If the list was released
             // earlier, Init recreates it before the append below.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // If Advise throws, TmpCookie is never stored and no helper is appended, so no
                 // stale list entry is left behind.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -410,15 +410,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes one registration of handler for OnAfterLastModifiedTimeChanged. If the handler
         /// was never added, or the list is null, the method returns without changing anything.
         /// </summary>
-        public void remove_OnAfterLastModifiedTimeChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler handler) {
+        public void remove_OnAfterLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate.Equals(handler))) {
                         // The matched helper is removed from the list first. Its cookie stays
@@ -428,7 +428,7 @@ namespace GrooveFilesToolDataDelegate {
                         if ((Count == 1)) {
                             // Releases this instance's reference to the connection point only when
                             // no helper of any event remains.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -439,17 +439,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeFileContentsChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEvent'
-        public void add_OnBeforeFileContentsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler handler) {
+        // OnBeforeFileContentsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEvent'
+        public void add_OnBeforeFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler handler) {
             // Adding for the before-contents-change notification. The handler reaches the helper
             // only through the slot assigned below.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Two adds of the same handler get two different cookies from the source. Each one
                 // has to be removed separately.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -466,15 +466,15 @@ namespace GrooveFilesToolDataDelegate {
         /// = k). Removing k skips P, because P's slot does not equal k, then removes Q. Count was
         /// 2, so the connection point is kept for P.
         /// </summary>
-        public void remove_OnBeforeFileContentsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler handler) {
+        public void remove_OnBeforeFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     // Delegate Equals checks both the target and the method, so handlers bound to
                     // different objects do not match even when they use the same method.
                     if (((TmpEventSinkHelper.m_OnBeforeFileContentsChangedDelegate != null) 
@@ -482,7 +482,7 @@ namespace GrooveFilesToolDataDelegate {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
                         m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             // After this, m_aEventSinkHelpers is null, so further remove calls
                             // return at the null test until an add recreates the list.
@@ -495,17 +495,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterFileContentsChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEvent'
-        public void add_OnAfterFileContentsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler handler) {
+        // OnAfterFileContentsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEvent'
+        public void add_OnAfterFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler handler) {
             // The after-contents-change registration uses the same lock, lazy Init, Advise and
             // append sequence as the other events.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The helper is passed to Advise before its cookie and delegate are assigned. Both
                 // are set immediately afterwards, still under the lock.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -521,15 +521,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes the earliest-added helper whose OnAfterFileContentsChanged delegate equals
         /// handler, and unadvises its cookie.
         /// </summary>
-        public void remove_OnAfterFileContentsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler handler) {
+        public void remove_OnAfterFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -538,7 +538,7 @@ namespace GrooveFilesToolDataDelegate {
                         // kind. The release then applies to the connection point shared by all
                         // events.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -549,17 +549,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeConflictProcessed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEvent'
-        public void add_OnBeforeConflictProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler handler) {
+        // OnBeforeConflictProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEvent'
+        public void add_OnBeforeConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler handler) {
             // Registration for the notification before a conflict is processed. The lock keeps the
             // list and the connection point consistent with concurrent removals.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The returned cookie identifies this connection to the source. It is the value
                 // the matching remove_ call later passes to Unadvise.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -576,15 +576,15 @@ namespace GrooveFilesToolDataDelegate {
         /// needed. The first two remove index 0 each time with Count 3 and then 2; the third sees
         /// Count 1 and releases the connection point.
         /// </summary>
-        public void remove_OnBeforeConflictProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler handler) {
+        public void remove_OnBeforeConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     // Only a non-null slot that equals handler counts as a match. Any other entry
                     // is left in place.
                     if (((TmpEventSinkHelper.m_OnBeforeConflictProcessedDelegate != null) 
@@ -594,7 +594,7 @@ namespace GrooveFilesToolDataDelegate {
                         if ((Count == 1)) {
                             // The connection point is released as soon as the list has just become
                             // empty.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -605,17 +605,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterConflictProcessed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEvent'
-        public void add_OnAfterConflictProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler handler) {
+        // OnAfterConflictProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEvent'
+        public void add_OnAfterConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler handler) {
             // Registration for the after-conflict notification. If the connection point was
             // released earlier, Init looks it up again through the stored container.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // A separate connection is created for this handler alone, so the source may call
                 // several helpers for a single event.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -631,15 +631,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes one OnAfterConflictProcessed registration that equals handler. Removing the same
         /// handler again when only one copy was added changes nothing.
         /// </summary>
-        public void remove_OnAfterConflictProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler handler) {
+        public void remove_OnAfterConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate.Equals(handler))) {
                         // The list entry is removed before the connection is ended. The helper
@@ -649,7 +649,7 @@ namespace GrooveFilesToolDataDelegate {
                         if ((Count == 1)) {
                             // Release happens here only after this removal has left the list
                             // empty.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -660,17 +660,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeDownloadSettingsChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEvent'
-        public void add_OnBeforeDownloadSettingsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler handler) {
+        // OnBeforeDownloadSettingsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEvent'
+        public void add_OnBeforeDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler handler) {
             // Registration for the notification before download settings change. One helper, one
             // cookie and one list entry are added per call.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Advise runs after the null test above has made sure m_ConnectionPoint refers to
                 // a looked-up connection point.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -687,15 +687,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removing d passes over R and removes S at index 1. Count was 2, so R keeps the
         /// connection point alive.
         /// </summary>
-        public void remove_OnBeforeDownloadSettingsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler handler) {
+        public void remove_OnBeforeDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -703,7 +703,7 @@ namespace GrooveFilesToolDataDelegate {
                         // A count of 1 here means S was the only registration of any kind, so the
                         // shared connection point is released.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -714,17 +714,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterDownloadSettingsChanged `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEvent'
-        public void add_OnAfterDownloadSettingsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler handler) {
+        // OnAfterDownloadSettingsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEvent'
+        public void add_OnAfterDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler handler) {
             // Registration for the after-download-settings notification. It shares the list and
             // the connection point with every other event.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The cookie from this Advise is the only value that can end this connection, so
                 // it is stored on the helper next.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -740,15 +740,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes one OnAfterDownloadSettingsChanged registration that equals handler. The scan
         /// stops at the first match.
         /// </summary>
-        public void remove_OnAfterDownloadSettingsChanged(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler handler) {
+        public void remove_OnAfterDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -756,7 +756,7 @@ namespace GrooveFilesToolDataDelegate {
                         // The release applies only when this was the last helper left, whichever
                         // events the earlier helpers served.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -767,17 +767,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeMoved `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEvent'
-        public void add_OnBeforeMoved(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler handler) {
+        // OnBeforeMoved `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEvent'
+        public void add_OnBeforeMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler handler) {
             // Registration for the before-move notification. Init runs only if no connection point
             // is held at the moment.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // Each call advises a new helper, so registering the same handler twice makes the
                 // source call it twice for one move.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -793,15 +793,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes the first OnBeforeMoved helper equal to handler and ends its connection. The
         /// other helpers are left alone.
         /// </summary>
-        public void remove_OnBeforeMoved(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler handler) {
+        public void remove_OnBeforeMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnBeforeMovedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnBeforeMovedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -810,7 +810,7 @@ namespace GrooveFilesToolDataDelegate {
                         // Count 2, so removing either one keeps the connection point. Removing the
                         // second one then finds Count 1 and releases it.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -821,17 +821,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterMoved `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEvent'
-        public void add_OnAfterMoved(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler handler) {
+        // OnAfterMoved `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEvent'
+        public void add_OnAfterMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler handler) {
             // Registration for the after-move notification. It follows the same lazy Init and
             // per-handler Advise as the other events.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The source returns the cookie for this connection, and it is paired with the
                 // helper before the helper enters the list.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -846,15 +846,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes one OnAfterMoved registration equal to handler. Nothing happens if the list is
         /// null or holds no equal handler.
         /// </summary>
-        public void remove_OnAfterMoved(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler handler) {
+        public void remove_OnAfterMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterMovedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterMovedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -862,7 +862,7 @@ namespace GrooveFilesToolDataDelegate {
                         // The connection point is released only when no helper remains for any
                         // event.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -873,17 +873,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnBeforeFileContentsDownloadProcessed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEvent'
-        public void add_OnBeforeFileContentsDownloadProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler handler) {
+        // OnBeforeFileContentsDownloadProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEvent'
+        public void add_OnBeforeFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler handler) {
             // Registration for the notification before a downloaded file's contents are processed.
             // It also adds its own helper and connection.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // The source is told about the helper here, and the cookie it returns is stored on
                 // the next line.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
@@ -898,15 +898,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes the earliest helper whose OnBeforeFileContentsDownloadProcessed delegate equals
         /// handler, then stops.
         /// </summary>
-        public void remove_OnBeforeFileContentsDownloadProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler handler) {
+        public void remove_OnBeforeFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -914,7 +914,7 @@ namespace GrooveFilesToolDataDelegate {
                         // If this was the only entry of any kind, the shared connection point is
                         // released and both fields are cleared.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -925,17 +925,17 @@ namespace GrooveFilesToolDataDelegate {
             System.Threading.Monitor.Exit(this);
         }
         
-        // OnAfterFileContentsDownloadProcessed `GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEvent'
-        public void add_OnAfterFileContentsDownloadProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler handler) {
+        // OnAfterFileContentsDownloadProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEvent'
+        public void add_OnAfterFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler handler) {
             // Registration for the notification after a downloaded file's contents are processed.
             // Like the others, it initializes lazily under the monitor.
-            GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
+            IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                TmpSinkHelper = new GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
+                TmpSinkHelper = new IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper();
                 // A new connection and cookie are made for this helper alone.
                 m_ConnectionPoint.Advise(TmpSinkHelper, out TmpCookie);
                 TmpSinkHelper.m_dwCookie = TmpCookie;
@@ -950,15 +950,15 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes one registration equal to handler for this event. The scan and release rules are
         /// the same as for the other remove_ methods.
         /// </summary>
-        public void remove_OnAfterFileContentsDownloadProcessed(GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler handler) {
+        public void remove_OnAfterFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             if ((m_aEventSinkHelpers != null)) {
                 int intCounter;
                 int Count;
                 Count = m_aEventSinkHelpers.Count;
                 for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((GrooveFilesToolDataDelegate.IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
                     if (((TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate != null) 
                                 && TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate.Equals(handler))) {
                         m_aEventSinkHelpers.RemoveAt(intCounter);
@@ -966,7 +966,7 @@ namespace GrooveFilesToolDataDelegate {
                         // Example: if the list held only this helper, Count is 1, so the
                         // connection point is released and the next add of any event runs Init.
                         if ((Count == 1)) {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -995,6 +995,100 @@ namespace GrooveFilesToolDataDelegate {
             Finalize();
             // After this call, the runtime does not call the finalizer for this object.
             System.GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper sink_helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeReplaced {
+            add { add_OnBeforeReplaced(value); }
+            remove { remove_OnBeforeReplaced(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterReplaced {
+            add { add_OnAfterReplaced(value); }
+            remove { remove_OnAfterReplaced(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeRenamed {
+            add { add_OnBeforeRenamed(value); }
+            remove { remove_OnBeforeRenamed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterRenamed {
+            add { add_OnAfterRenamed(value); }
+            remove { remove_OnAfterRenamed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeLastModifiedTimeChanged {
+            add { add_OnBeforeLastModifiedTimeChanged(value); }
+            remove { remove_OnBeforeLastModifiedTimeChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterLastModifiedTimeChanged {
+            add { add_OnAfterLastModifiedTimeChanged(value); }
+            remove { remove_OnAfterLastModifiedTimeChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeFileContentsChanged {
+            add { add_OnBeforeFileContentsChanged(value); }
+            remove { remove_OnBeforeFileContentsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterFileContentsChanged {
+            add { add_OnAfterFileContentsChanged(value); }
+            remove { remove_OnAfterFileContentsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeConflictProcessed {
+            add { add_OnBeforeConflictProcessed(value); }
+            remove { remove_OnBeforeConflictProcessed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterConflictProcessed {
+            add { add_OnAfterConflictProcessed(value); }
+            remove { remove_OnAfterConflictProcessed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeDownloadSettingsChanged {
+            add { add_OnBeforeDownloadSettingsChanged(value); }
+            remove { remove_OnBeforeDownloadSettingsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterDownloadSettingsChanged {
+            add { add_OnAfterDownloadSettingsChanged(value); }
+            remove { remove_OnAfterDownloadSettingsChanged(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeMoved {
+            add { add_OnBeforeMoved(value); }
+            remove { remove_OnBeforeMoved(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterMoved {
+            add { add_OnAfterMoved(value); }
+            remove { remove_OnAfterMoved(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnBeforeFileContentsDownloadProcessed {
+            add { add_OnBeforeFileContentsDownloadProcessed(value); }
+            remove { remove_OnBeforeFileContentsDownloadProcessed(value); }
+        }
+
+        event IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler IGrooveAggregatedFilesToolDataDelegateSynchronousListener_Event.OnAfterFileContentsDownloadProcessed {
+            add { add_OnAfterFileContentsDownloadProcessed(value); }
+            remove { remove_OnAfterFileContentsDownloadProcessed(value); }
         }
     }
 }

@@ -65,6 +65,10 @@ namespace GrooveFilesToolDataDelegate {
         void Download();
     }
 
+    [ComImport, Guid("46068F03-1E23-4BF8-888F-917A26AC9BBD"), CoClass(typeof(GrooveFilesToolFileClass))]
+    public interface GrooveFilesToolFile : IGrooveFilesToolFile {
+    }
+
     /// <summary>
     /// Folder counterpart of IGrooveFilesToolFile; its leading members share the same DispIds and
     /// slot order, so keep both interfaces aligned with the base.
@@ -155,6 +159,10 @@ namespace GrooveFilesToolDataDelegate {
         void DownloadAll([In, Optional, DefaultParameterValue(false)] bool i_Recursive);
     }
 
+    [ComImport, Guid("27A2D670-BC52-48EE-B0C0-45C4F1D9BDD7"), CoClass(typeof(GrooveFilesToolFolderClass))]
+    public interface GrooveFilesToolFolder : IGrooveFilesToolFolder {
+    }
+
     /// <summary>
     /// Unlike the interfaces above, this is IUnknown-only (InterfaceType 1), so calls bind strictly
     /// by vtable order and have no DispIds.
@@ -175,4 +183,16 @@ namespace GrooveFilesToolDataDelegate {
     /// </summary>
     [ComVisible(false)]
     public delegate void IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGrooveFilesToolDataDelegate i_pIFilesToolDataDelegate, [In, MarshalAs(UnmanagedType.BStr)] string i_FilesToolObjectID, [In, ComAliasName("GrooveFilesToolDataDelegate.GrooveFilesToolFileState")] GrooveFilesToolFileState i_State);
+
+    /// <summary>
+    /// The managed event view of IGrooveFilesToolDataDelegateDownloadListener; on a host object the runtime creates
+    /// IGrooveFilesToolDataDelegateDownloadListener_EventProvider over it.
+    /// </summary>
+    [ComEventInterface(typeof(IGrooveFilesToolDataDelegateDownloadListener), typeof(IGrooveFilesToolDataDelegateDownloadListener_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IGrooveFilesToolDataDelegateDownloadListener_Event
+    {
+        event IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler OnStateChanged;
+    }
 }

@@ -149,7 +149,7 @@ namespace GrooveFilesToolDataDelegate {
                                 // connection point is released and both fields are nulled, so the
                                 // next add_ call sees a null connection point, runs Init again and
                                 // builds a fresh list.
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -219,7 +219,7 @@ namespace GrooveFilesToolDataDelegate {
                                 if ((tmpLastIndex > 1)) {
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -251,6 +251,16 @@ namespace GrooveFilesToolDataDelegate {
         /// </summary>
         public void Dispose() {
             System.GC.SuppressFinalize(this);
+        }
+
+        event IGrooveFilesToolDataDelegateListener_OnAddedEventHandler IGrooveFilesToolDataDelegateListener_Event.OnAdded {
+            add { add_OnAdded(value); }
+            remove { remove_OnAdded(value); }
+        }
+
+        event IGrooveFilesToolDataDelegateListener_OnRemovedEventHandler IGrooveFilesToolDataDelegateListener_Event.OnRemoved {
+            add { add_OnRemoved(value); }
+            remove { remove_OnRemoved(value); }
         }
     }
     
@@ -351,7 +361,7 @@ namespace GrooveFilesToolDataDelegate {
                                 if ((tmpLastIndex > 1)) {
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -375,6 +385,11 @@ namespace GrooveFilesToolDataDelegate {
         
         public void Dispose() {
             System.GC.SuppressFinalize(this);
+        }
+
+        event IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler IGrooveFilesToolDataDelegateDownloadListener_Event.OnStateChanged {
+            add { add_OnStateChanged(value); }
+            remove { remove_OnStateChanged(value); }
         }
     }
 
@@ -473,7 +488,7 @@ namespace GrooveFilesToolDataDelegate {
                                 if ((tmpLastIndex > 1)) {
                                     break;
                                 }
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -497,6 +512,11 @@ namespace GrooveFilesToolDataDelegate {
         
         public void Dispose() {
             System.GC.SuppressFinalize(this);
+        }
+
+        event DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler DGrooveFilesToolDataDelegateDownloadListener_Event.OnStateChanged {
+            add { add_OnStateChanged(value); }
+            remove { remove_OnStateChanged(value); }
         }
     }
     

@@ -36,4 +36,45 @@ namespace GrooveMiscServices
     public interface IGrooveEventResult
     {
     }
+    public interface IGrooveByteOutputStream
+    {
+    }
+
+    public interface IGrooveURLInfo
+    {
+        string ID { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+    }
+
+    public interface IGrooveItemPermissions
+    {
+        bool CanRemove { get; }
+    }
+
+    public interface IGrooveContainerPermissions
+    {
+    }
+
+    public interface IGrooveUnreadDataItem
+    {
+    }
+
+    public interface IGrooveUnreadDataContainer
+    {
+    }
+
+    public interface IGrooveTimeInfo
+    {
+    }
+
+    public interface IGrooveStreamContent
+    {
+    }
+
+    public interface IGrooveSizeInfo
+    {
+    }
+
+    public interface IGrooveSupportPermissions
+    {
+    }
 }
