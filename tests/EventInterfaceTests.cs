@@ -159,17 +159,8 @@ namespace Tests
             }
         }
 
-        public static IEnumerable<object[]> EventInterfacesWhoseDisposeCleansUp()
-        {
-            return EventInterfaces().Where(row =>
-            {
-                Type provider = Find((string)row[0]).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-                return provider.GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) != null;
-            });
-        }
-
         [Theory]
-        [MemberData(nameof(EventInterfacesWhoseDisposeCleansUp))]
+        [MemberData(nameof(EventInterfaces))]
         public void DisposeDetachesEveryHandler(string name)
         {
             Type eventInterface = Find(name);

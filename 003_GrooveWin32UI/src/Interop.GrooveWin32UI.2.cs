@@ -287,11 +287,12 @@ namespace GrooveWin32UI {
     
     /// <summary>
     /// Declares only its own member. The members inherited from IGrooveWin32FileSystemObject are
-    /// not repeated here, so the vtable slot for OpenContentFileSystemObjectsEnum depends on how
-    /// the runtime lays out this interface.
+    /// not repeated here, so a vtable call would miss their slots; calls go through IDispatch by
+    /// DispId instead.
     /// </summary>
     [Guid("E28112D9-4158-4949-BC4B-C4CD89D6B5F5")]
     [TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IGrooveWin32Folder : GrooveWin32UI.IGrooveWin32FileSystemObject {
         
@@ -306,8 +307,13 @@ namespace GrooveWin32UI {
     }
     
     
+    /// <summary>
+    /// Compare is its fifth member (DispId 0x60020004) and the four before it are not declared, so
+    /// calls go through IDispatch by DispId rather than a vtable slot.
+    /// </summary>
     [Guid("515F001E-FB5D-4CCF-8646-C95B76421E31")]
     [TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IGrooveWin32LocalFileTime {
         

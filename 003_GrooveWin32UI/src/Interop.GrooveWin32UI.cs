@@ -119,11 +119,25 @@ namespace GrooveWin32UI {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)aConnectionPointContainerObject;
         }
         /// <summary>
-        /// Only suppresses finalization; sinks still advised are not unadvised here, so callers
-        /// should remove their handlers first.
+        /// Unadvises every sink still advised and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose() {
+            Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (IGrooveDeviceImageAsyncEvents_SinkHelper sink_helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
         event IGrooveDeviceImageAsyncEvents_OnImageLoadedEventHandler IGrooveDeviceImageAsyncEvents_Event.OnImageLoaded {
             add { add_OnImageLoaded(value); }

@@ -676,9 +676,26 @@ namespace GrooveDocumentShareTool
 
         public void Dispose()
         {
-            // This only suppresses finalization. Advised sinks and the connection point are
-            // released solely through the remove methods.
+            Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DGrooveDocumentShareUIEvents_SinkHelper sink_helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(m_ConnectionPoint)) Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         event DGrooveDocumentShareUIEvents_OnLDoubleClickEventHandler DGrooveDocumentShareUIEvents_Event.OnLDoubleClick

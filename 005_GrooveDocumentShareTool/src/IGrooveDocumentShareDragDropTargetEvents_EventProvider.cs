@@ -405,12 +405,31 @@ namespace GrooveDocumentShareTool
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. Connection points are released solely through the
-        /// remove methods.
+        /// Unadvises every helper still advised and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IGrooveDocumentShareDragDropTargetEvents_SinkHelper sink_helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (Marshal.IsComObject(this.m_ConnectionPoint)) Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         event IGrooveDocumentShareDragDropTargetEvents_OnDragEnterEventHandler IGrooveDocumentShareDragDropTargetEvents_Event.OnDragEnter

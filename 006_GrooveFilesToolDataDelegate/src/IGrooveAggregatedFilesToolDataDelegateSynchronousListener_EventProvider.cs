@@ -74,9 +74,9 @@ namespace GrooveFilesToolDataDelegate {
             // distinct cookies.
             IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpSinkHelper;
             int TmpCookie;
-            // This lock uses the same monitor that the remove_ methods enter with
-            // Monitor.Enter(this). An add therefore cannot interleave with a removal that is
-            // releasing the connection point and nulling the list.
+            // This lock uses the same monitor that the remove_ methods take with lock (this). An
+            // add therefore cannot interleave with a removal that is releasing the connection point
+            // and nulling the list.
             lock (this) {
                 // The connection point is looked up lazily: only when the first handler arrives,
                 // or again after the last handler of any event was removed.
@@ -107,57 +107,58 @@ namespace GrooveFilesToolDataDelegate {
         /// removes C. Removing h2 afterwards sees Count 1 and also releases the connection point.
         /// </summary>
         public void remove_OnBeforeReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeReplacedEventHandler handler) {
-            // Enters the same monitor that the add_ methods take with lock (this), so an add
-            // cannot change the list while it is being scanned.
-            System.Threading.Monitor.Enter(this);
-            // The list is null before any add and after the last helper was removed, so a removal
-            // at those times does nothing. A handler that was never added also falls through
-            // without any change.
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                // Count is read before anything is removed. Inside the match it therefore still
-                // holds the old size, and a value of 1 means the list has just become empty.
-                Count = m_aEventSinkHelpers.Count;
-                // The scan starts at index 0, so when several helpers hold equal handlers, the one
-                // added earliest is removed first.
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    // Delegate equality compares the target object and the method. A separately
-                    // created delegate for the same method on the same object therefore matches,
-                    // while helpers registered for other events do not pass this test.
-                    if (((TmpEventSinkHelper.m_OnBeforeReplacedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeReplacedDelegate.Equals(handler))) {
-                        // RemoveAt runs before Unadvise. The cookie is still read from the local
-                        // reference to the helper, so it is not lost.
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        // Unadvise ends only this helper's connection by its cookie. The other
-                        // helpers keep their own connections and cookies.
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // All sixteen events share one connection point. It is released only when
-                        // this removal empties the whole list, not when the last handler of this
-                        // one event goes.
-                        if ((Count == 1)) {
-                            // ReleaseComObject drops the runtime wrapper's reference to the
-                            // connection point. m_ConnectionPointContainer is kept, so a later add
-                            // can run Init again.
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            // Nulling both fields puts the object back in its initial state: the
-                            // next add sees a null connection point, calls Init, finds the
-                            // connection point again and gets a new list.
-                            m_aEventSinkHelpers = null;
+            // Takes the same monitor as the add_ methods, so an add cannot change the list while
+            // it is being scanned.
+            lock (this) {
+                // The list is null before any add and after the last helper was removed, so a removal
+                // at those times does nothing. A handler that was never added also falls through
+                // without any change.
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    // Count is read before anything is removed. Inside the match it therefore still
+                    // holds the old size, and a value of 1 means the list has just become empty.
+                    Count = m_aEventSinkHelpers.Count;
+                    // The scan starts at index 0, so when several helpers hold equal handlers, the one
+                    // added earliest is removed first.
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        // Delegate equality compares the target object and the method. A separately
+                        // created delegate for the same method on the same object therefore matches,
+                        // while helpers registered for other events do not pass this test.
+                        if (((TmpEventSinkHelper.m_OnBeforeReplacedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeReplacedDelegate.Equals(handler))) {
+                            // RemoveAt runs before Unadvise. The cookie is still read from the local
+                            // reference to the helper, so it is not lost.
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            // Unadvise ends only this helper's connection by its cookie. The other
+                            // helpers keep their own connections and cookies.
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // All sixteen events share one connection point. It is released only when
+                            // this removal empties the whole list, not when the last handler of this
+                            // one event goes.
+                            if ((Count == 1)) {
+                                // ReleaseComObject drops the runtime wrapper's reference to the
+                                // connection point. m_ConnectionPointContainer is kept, so a later add
+                                // can run Init again.
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                // Nulling both fields puts the object back in its initial state: the
+                                // next add sees a null connection point, calls Init, finds the
+                                // connection point again and gets a new list.
+                                m_aEventSinkHelpers = null;
+                            }
+                            // Stopping at the first match limits each call to one removal. It also
+                            // avoids indexing past the list, which is now one entry shorter than
+                            // Count.
+                            break;
                         }
-                        // Stopping at the first match limits each call to one removal. It also
-                        // avoids indexing past the list, which is now one entry shorter than
-                        // Count.
-                        break;
                     }
                 }
+                // Leaving the lock, even when Unadvise throws, releases the monitor so that waiting
+                // add_ and remove_ calls can proceed.
             }
-            // Releases the monitor so that waiting add_ and remove_ calls can proceed.
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterReplaced `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEvent'
@@ -189,30 +190,30 @@ namespace GrooveFilesToolDataDelegate {
         /// releases the connection point as well.
         /// </summary>
         public void remove_OnAfterReplaced(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterReplacedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterReplacedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterReplacedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // If one OnAfterReplaced helper is the only entry, Count is 1 here. After
-                        // its Unadvise, both the list and the connection point are discarded.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterReplacedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterReplacedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // If one OnAfterReplaced helper is the only entry, Count is 1 here. After
+                            // its Unadvise, both the list and the connection point are discarded.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeRenamed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEvent'
@@ -243,33 +244,33 @@ namespace GrooveFilesToolDataDelegate {
         /// removes index 1 and leaves index 0 connected.
         /// </summary>
         public void remove_OnBeforeRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeRenamedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    // A null slot is ruled out before Equals is called, so the comparison is never
-                    // made on a missing delegate.
-                    if (((TmpEventSinkHelper.m_OnBeforeRenamedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeRenamedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // With two entries left, Count is 2 here and the connection point stays
-                        // open for the remaining helper. Only a count of exactly 1 leads to the
-                        // release.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        // A null slot is ruled out before Equals is called, so the comparison is never
+                        // made on a missing delegate.
+                        if (((TmpEventSinkHelper.m_OnBeforeRenamedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeRenamedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // With two entries left, Count is 2 here and the connection point stays
+                            // open for the remaining helper. Only a count of exactly 1 leads to the
+                            // release.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterRenamed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEvent'
@@ -299,33 +300,33 @@ namespace GrooveFilesToolDataDelegate {
         /// registration needs a second call.
         /// </summary>
         public void remove_OnAfterRenamed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterRenamedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    // An equal handler is enough to match, even if it is not the same delegate
-                    // instance that was passed to add_OnAfterRenamed.
-                    if (((TmpEventSinkHelper.m_OnAfterRenamedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterRenamedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // Example: the list holds one OnAfterRenamed helper and nothing else.
-                        // Count is 1, so after Unadvise the list is dropped, and the next add of
-                        // any event calls Init first.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        // An equal handler is enough to match, even if it is not the same delegate
+                        // instance that was passed to add_OnAfterRenamed.
+                        if (((TmpEventSinkHelper.m_OnAfterRenamedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterRenamedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // Example: the list holds one OnAfterRenamed helper and nothing else.
+                            // Count is 1, so after Unadvise the list is dropped, and the next add of
+                            // any event calls Init first.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeLastModifiedTimeChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEvent'
@@ -355,33 +356,33 @@ namespace GrooveFilesToolDataDelegate {
         /// delegate equals handler. Helpers of the other fifteen events are passed over.
         /// </summary>
         public void remove_OnBeforeLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeLastModifiedTimeChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate.Equals(handler))) {
-                        // After RemoveAt the later entries shift down by one. The loop stops right
-                        // after this, so the shift does not matter to the scan.
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // Example: helpers for this event and for OnAfterMoved give Count 2 here.
-                        // Removing this one keeps the connection point for the OnAfterMoved
-                        // helper.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeLastModifiedTimeChangedDelegate.Equals(handler))) {
+                            // After RemoveAt the later entries shift down by one. The loop stops right
+                            // after this, so the shift does not matter to the scan.
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // Example: helpers for this event and for OnAfterMoved give Count 2 here.
+                            // Removing this one keeps the connection point for the OnAfterMoved
+                            // helper.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterLastModifiedTimeChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEvent'
@@ -411,32 +412,32 @@ namespace GrooveFilesToolDataDelegate {
         /// was never added, or the list is null, the method returns without changing anything.
         /// </summary>
         public void remove_OnAfterLastModifiedTimeChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterLastModifiedTimeChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate.Equals(handler))) {
-                        // The matched helper is removed from the list first. Its cookie stays
-                        // reachable through the local variable for the Unadvise that follows.
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        if ((Count == 1)) {
-                            // Releases this instance's reference to the connection point only when
-                            // no helper of any event remains.
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterLastModifiedTimeChangedDelegate.Equals(handler))) {
+                            // The matched helper is removed from the list first. Its cookie stays
+                            // reachable through the local variable for the Unadvise that follows.
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            if ((Count == 1)) {
+                                // Releases this instance's reference to the connection point only when
+                                // no helper of any event remains.
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeFileContentsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEvent'
@@ -467,32 +468,32 @@ namespace GrooveFilesToolDataDelegate {
         /// 2, so the connection point is kept for P.
         /// </summary>
         public void remove_OnBeforeFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    // Delegate Equals checks both the target and the method, so handlers bound to
-                    // different objects do not match even when they use the same method.
-                    if (((TmpEventSinkHelper.m_OnBeforeFileContentsChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeFileContentsChangedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            // After this, m_aEventSinkHelpers is null, so further remove calls
-                            // return at the null test until an add recreates the list.
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        // Delegate Equals checks both the target and the method, so handlers bound to
+                        // different objects do not match even when they use the same method.
+                        if (((TmpEventSinkHelper.m_OnBeforeFileContentsChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeFileContentsChangedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                // After this, m_aEventSinkHelpers is null, so further remove calls
+                                // return at the null test until an add recreates the list.
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterFileContentsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEvent'
@@ -522,31 +523,31 @@ namespace GrooveFilesToolDataDelegate {
         /// handler, and unadvises its cookie.
         /// </summary>
         public void remove_OnAfterFileContentsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // Example: Count is 1 only when this helper was the last entry of any
-                        // kind. The release then applies to the connection point shared by all
-                        // events.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterFileContentsChangedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // Example: Count is 1 only when this helper was the last entry of any
+                            // kind. The release then applies to the connection point shared by all
+                            // events.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeConflictProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEvent'
@@ -577,32 +578,32 @@ namespace GrooveFilesToolDataDelegate {
         /// Count 1 and releases the connection point.
         /// </summary>
         public void remove_OnBeforeConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeConflictProcessedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    // Only a non-null slot that equals handler counts as a match. Any other entry
-                    // is left in place.
-                    if (((TmpEventSinkHelper.m_OnBeforeConflictProcessedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeConflictProcessedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        if ((Count == 1)) {
-                            // The connection point is released as soon as the list has just become
-                            // empty.
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        // Only a non-null slot that equals handler counts as a match. Any other entry
+                        // is left in place.
+                        if (((TmpEventSinkHelper.m_OnBeforeConflictProcessedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeConflictProcessedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            if ((Count == 1)) {
+                                // The connection point is released as soon as the list has just become
+                                // empty.
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterConflictProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEvent'
@@ -632,32 +633,32 @@ namespace GrooveFilesToolDataDelegate {
         /// handler again when only one copy was added changes nothing.
         /// </summary>
         public void remove_OnAfterConflictProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterConflictProcessedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate.Equals(handler))) {
-                        // The list entry is removed before the connection is ended. The helper
-                        // object stays reachable through TmpEventSinkHelper for the Unadvise call.
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        if ((Count == 1)) {
-                            // Release happens here only after this removal has left the list
-                            // empty.
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterConflictProcessedDelegate.Equals(handler))) {
+                            // The list entry is removed before the connection is ended. The helper
+                            // object stays reachable through TmpEventSinkHelper for the Unadvise call.
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            if ((Count == 1)) {
+                                // Release happens here only after this removal has left the list
+                                // empty.
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeDownloadSettingsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEvent'
@@ -688,30 +689,30 @@ namespace GrooveFilesToolDataDelegate {
         /// connection point alive.
         /// </summary>
         public void remove_OnBeforeDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeDownloadSettingsChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // A count of 1 here means S was the only registration of any kind, so the
-                        // shared connection point is released.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeDownloadSettingsChangedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // A count of 1 here means S was the only registration of any kind, so the
+                            // shared connection point is released.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterDownloadSettingsChanged `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEvent'
@@ -741,30 +742,30 @@ namespace GrooveFilesToolDataDelegate {
         /// stops at the first match.
         /// </summary>
         public void remove_OnAfterDownloadSettingsChanged(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterDownloadSettingsChangedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // The release applies only when this was the last helper left, whichever
-                        // events the earlier helpers served.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterDownloadSettingsChangedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // The release applies only when this was the last helper left, whichever
+                            // events the earlier helpers served.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeMoved `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEvent'
@@ -794,31 +795,31 @@ namespace GrooveFilesToolDataDelegate {
         /// other helpers are left alone.
         /// </summary>
         public void remove_OnBeforeMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeMovedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnBeforeMovedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeMovedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // Example: one OnBeforeMoved helper plus one OnAfterMoved helper give
-                        // Count 2, so removing either one keeps the connection point. Removing the
-                        // second one then finds Count 1 and releases it.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnBeforeMovedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeMovedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // Example: one OnBeforeMoved helper plus one OnAfterMoved helper give
+                            // Count 2, so removing either one keeps the connection point. Removing the
+                            // second one then finds Count 1 and releases it.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterMoved `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEvent'
@@ -847,30 +848,30 @@ namespace GrooveFilesToolDataDelegate {
         /// null or holds no equal handler.
         /// </summary>
         public void remove_OnAfterMoved(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterMovedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterMovedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterMovedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // The connection point is released only when no helper remains for any
-                        // event.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterMovedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterMovedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // The connection point is released only when no helper remains for any
+                            // event.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnBeforeFileContentsDownloadProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEvent'
@@ -899,30 +900,30 @@ namespace GrooveFilesToolDataDelegate {
         /// handler, then stops.
         /// </summary>
         public void remove_OnBeforeFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnBeforeFileContentsDownloadProcessedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // If this was the only entry of any kind, the shared connection point is
-                        // released and both fields are cleared.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnBeforeFileContentsDownloadProcessedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // If this was the only entry of any kind, the shared connection point is
+                            // released and both fields are cleared.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         // OnAfterFileContentsDownloadProcessed `IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEvent'
@@ -951,30 +952,30 @@ namespace GrooveFilesToolDataDelegate {
         /// the same as for the other remove_ methods.
         /// </summary>
         public void remove_OnAfterFileContentsDownloadProcessed(IGrooveAggregatedFilesToolDataDelegateSynchronousListener_OnAfterFileContentsDownloadProcessedEventHandler handler) {
-            System.Threading.Monitor.Enter(this);
-            if ((m_aEventSinkHelpers != null)) {
-                int intCounter;
-                int Count;
-                Count = m_aEventSinkHelpers.Count;
-                for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
-                    IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
-                    TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
-                    if (((TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate != null) 
-                                && TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate.Equals(handler))) {
-                        m_aEventSinkHelpers.RemoveAt(intCounter);
-                        m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
-                        // Example: if the list held only this helper, Count is 1, so the
-                        // connection point is released and the next add of any event runs Init.
-                        if ((Count == 1)) {
-                            if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int intCounter;
+                    int Count;
+                    Count = m_aEventSinkHelpers.Count;
+                    for (intCounter = 0; (intCounter < Count); intCounter = (intCounter + 1)) {
+                        IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper TmpEventSinkHelper;
+                        TmpEventSinkHelper = ((IGrooveAggregatedFilesToolDataDelegateSynchronousListener_SinkHelper)(m_aEventSinkHelpers[intCounter]));
+                        if (((TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate != null) 
+                                    && TmpEventSinkHelper.m_OnAfterFileContentsDownloadProcessedDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(intCounter);
+                            m_ConnectionPoint.Unadvise(TmpEventSinkHelper.m_dwCookie);
+                            // Example: if the list held only this helper, Count is 1, so the
+                            // connection point is released and the next add of any event runs Init.
+                            if ((Count == 1)) {
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
-            System.Threading.Monitor.Exit(this);
         }
         
         /// <summary>

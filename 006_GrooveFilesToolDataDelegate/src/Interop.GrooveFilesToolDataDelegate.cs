@@ -246,11 +246,26 @@ namespace GrooveFilesToolDataDelegate {
         }
         
         /// <summary>
-        /// Only finalization is suppressed here. Advised sinks and the connection point are left as
-        /// they are.
+        /// Unadvises every sink still advised and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose() {
+            this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IGrooveFilesToolDataDelegateListener_SinkHelper sink_helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         event IGrooveFilesToolDataDelegateListener_OnAddedEventHandler IGrooveFilesToolDataDelegateListener_Event.OnAdded {
@@ -384,7 +399,22 @@ namespace GrooveFilesToolDataDelegate {
         }
         
         public void Dispose() {
+            this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IGrooveFilesToolDataDelegateDownloadListener_SinkHelper sink_helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         event IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler IGrooveFilesToolDataDelegateDownloadListener_Event.OnStateChanged {
@@ -511,7 +541,22 @@ namespace GrooveFilesToolDataDelegate {
         }
         
         public void Dispose() {
+            this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        
+        // Unadvises every helper still held and releases the connection point; Dispose calls it.
+        private void Finalize() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (DGrooveFilesToolDataDelegateDownloadListener_SinkHelper sink_helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sink_helper.m_dwCookie);
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint)) System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         event DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler DGrooveFilesToolDataDelegateDownloadListener_Event.OnStateChanged {
