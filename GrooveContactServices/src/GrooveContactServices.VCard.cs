@@ -17,7 +17,7 @@ namespace GrooveContactServices {
     /// interface slot by position.
     /// </summary>
     [Guid("686EB0E6-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveOrganization {
         
@@ -59,7 +59,7 @@ namespace GrooveContactServices {
     /// and written with a Set method.
     /// </summary>
     [Guid("686EB0E7-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveOrganizationInfo {
         
@@ -83,7 +83,7 @@ namespace GrooveContactServices {
     /// info = e.OpenNext(); } visits each entry once.
     /// </summary>
     [Guid("686EB0E8-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveOrganizationInfoEnum {
         
@@ -99,7 +99,7 @@ namespace GrooveContactServices {
     /// A single phone entry whose type is carried as a plain int holding tagGrooveTeleTypes flags.
     /// </summary>
     [Guid("686EB0E9-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveTele {
         
@@ -123,7 +123,7 @@ namespace GrooveContactServices {
     }
     
     [Guid("686EB0EA-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveTeleEnum {
         
@@ -147,7 +147,7 @@ namespace GrooveContactServices {
     /// listed through OpenEmail and OpenTele.
     /// </summary>
     [Guid("686EB0EB-CA81-11D2-A5EC-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveTelecommunications {
         
@@ -190,7 +190,7 @@ namespace GrooveContactServices {
     /// while the other Open methods return typed views of each section.
     /// </summary>
     [Guid("AEB3ECF3-4C55-11D3-A601-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveVCard {
         
@@ -223,7 +223,7 @@ namespace GrooveContactServices {
     }
     
     [Guid("679BF520-37E3-11D4-B8D6-0050DACD1F75")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveVCardFactory {
         

@@ -84,11 +84,11 @@ namespace GrooveContactServices {
     }
     
     /// <summary>
-    /// 4160 is 0x1000 + 0x40, which is FDispatchable plus FDual. Members are therefore reachable
-    /// both through the vtable and through IDispatch by DispId.
+    /// FDispatchable plus FDual: members are reachable both through the vtable and through
+    /// IDispatch by DispId.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("686EB0D6-CA81-11D2-A5EC-00105A0D058F")]
     public interface IGrooveAddress {
         /// <summary>
@@ -158,7 +158,7 @@ namespace GrooveContactServices {
     /// Callers should check HasMore before each OpenNext.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("686EB0D7-CA81-11D2-A5EC-00105A0D058F")]
     public interface IGrooveAddressEnum {
         [DispId(1610743808)]
@@ -175,7 +175,7 @@ namespace GrooveContactServices {
     /// </summary>
     [ComImport()]
     [Guid("2B1ED848-4ABB-11D3-A601-00105A0D058F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveContact {
         [return: MarshalAs(UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -287,7 +287,7 @@ namespace GrooveContactServices {
     /// </summary>
     [ComImport()]
     [Guid("BE0B047E-58FD-437A-9619-0D3E065A6F5C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveContact2 : IGrooveContact {
         /// <summary>
         /// This must remain first to match the base interface's first slot.
@@ -386,7 +386,7 @@ namespace GrooveContactServices {
     /// </summary>
     [ComImport()]
     [Guid("A130DB91-77D3-4B3F-BDA6-6DF5CD487511")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveContactDirectory {
         /// <summary>
         /// The query goes to the COM object as a BSTR.

@@ -3,12 +3,12 @@ namespace GrooveDocumentShareTool {
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so callers may bind early through
-    /// the vtable or late through the DispIds below.
+    /// The dual and dispatchable flags let callers bind early through the vtable or late through
+    /// the DispIds below.
     /// </summary>
     [ComImport()]
     [Guid("2FEB1C73-372A-11D4-8F35-0050DACD1F80")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveDocumentShareViewCommands {
         
         /// <summary>
@@ -125,7 +125,7 @@ namespace GrooveDocumentShareTool {
     /// </summary>
     [ComImport()]
     [Guid("AB5B18C5-8D38-11D5-9065-0050DACD1F80")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveDocumentShareViewCommands2 {
         
         [DispId(1610743808)]

@@ -6,10 +6,10 @@ namespace GrooveDocumentShareTool
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM interface, late-bound through the DispIds. TypeLibType 0x1040 sets the dual and
-    /// dispatchable flags, so callers can bind by vtable or by IDispatch.
+    /// COM interface, late-bound through the DispIds. The dual and dispatchable flags let callers
+    /// bind by vtable or by IDispatch.
     /// </summary>
-    [ComImport, Guid("4C48BCA1-F98B-11D2-8745-0080C7868F6F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("4C48BCA1-F98B-11D2-8745-0080C7868F6F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveShareObject
     {
         [DispId(0x60020000)]
@@ -50,7 +50,7 @@ namespace GrooveDocumentShareTool
         IGrooveConflictInformation OpenConflictInformation();
     }
 
-    [Guid("BD4F8AC2-F9A1-11D2-8745-0080C7868F6F"), TypeLibType(0x1040), ComImport]
+    [Guid("BD4F8AC2-F9A1-11D2-8745-0080C7868F6F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveShareObjectEnum
     {
         /// <summary>
@@ -63,7 +63,7 @@ namespace GrooveDocumentShareTool
         IGrooveShareObject OpenNext();
     }
 
-    [Guid("DA227D59-AFE6-404B-B54A-0B9F73A950FB"), TypeLibType(0x1040), ComImport]
+    [Guid("DA227D59-AFE6-404B-B54A-0B9F73A950FB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveShareObjectEnumCreate
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -76,7 +76,7 @@ namespace GrooveDocumentShareTool
         void AddHandoffOwnership([In, MarshalAs(UnmanagedType.Interface)] IGrooveShareObject i_pIShareObject);
     }
 
-    [Guid("FFDE74E5-91A1-42A4-BCA6-08E1B2A1D84A"), TypeLibType(0x1040), ComImport]
+    [Guid("FFDE74E5-91A1-42A4-BCA6-08E1B2A1D84A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveShareObjectOperation
     {
         [DispId(0x60020000)]
@@ -89,7 +89,7 @@ namespace GrooveDocumentShareTool
         bool IsExtended { [DispId(0x60020003)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
-    [Guid("EF218726-4B66-4611-BFE6-83C9AD351B97"), ComImport, TypeLibType(0x1040)]
+    [Guid("EF218726-4B66-4611-BFE6-83C9AD351B97"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGrooveShareObjectOperationEnum
     {
         /// <summary>

@@ -8,8 +8,8 @@ using GrooveMiscServices;
 
 namespace GrooveDynamicsMgr
 {
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("889BA27D-30E3-11D4-80D5-00C04F682BA6")]
     [ComImport]
     public interface DGrooveDynamicsManagerSink

@@ -9,8 +9,8 @@ using GrooveMiscServices;
 
 namespace GrooveDynamicsMgr
 {
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("F5D8818A-5831-4816-8FC1-F278CF4887E5")]
     [ComImport]
     public interface DGrooveDynamicsManagerSink2

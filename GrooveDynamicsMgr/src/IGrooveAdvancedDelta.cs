@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace GrooveDynamicsMgr
 {
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("78f8cfa2-8132-11d1-9350-0080c7de32c6")]
     [ComImport]
     public interface IGrooveAdvancedDelta

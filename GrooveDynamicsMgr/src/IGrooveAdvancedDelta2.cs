@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace GrooveDynamicsMgr
 {
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("a621b292-b02c-4400-90fe-457e218f89c6")]
     [ComImport]
     public interface IGrooveAdvancedDelta2 : IGrooveAdvancedDelta

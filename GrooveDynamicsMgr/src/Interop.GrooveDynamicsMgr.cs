@@ -4,7 +4,7 @@ namespace GrooveDynamicsMgr
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("AD6B1E7E-E53A-11D3-80CC-00C04F682BA6"), TypeLibType(0x1040), ComImport]
+    [Guid("AD6B1E7E-E53A-11D3-80CC-00C04F682BA6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveAdvancedDynamicsManager
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace GrooveDynamicsMgr
         get; }
     }
 
-    [Guid("9E697A18-B0BE-4A35-8B47-26AED7FA011C"), TypeLibType(0x1040), ComImport]
+    [Guid("9E697A18-B0BE-4A35-8B47-26AED7FA011C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveAdvancedDynamicsManager2 : IGrooveAdvancedDynamicsManager
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace GrooveDynamicsMgr
         GrooveMiscServices.GrooveSynchState GetEndpointSynchState([In, MarshalAs(UnmanagedType.BStr)] string i_MemberContactURL, [In, MarshalAs(UnmanagedType.BStr)] string i_DeviceURL);
     }
 
-    [Guid("A438F87C-2E2F-4D97-80B3-08A4A897BD17"), TypeLibType(0x1040), ComImport]
+    [Guid("A438F87C-2E2F-4D97-80B3-08A4A897BD17"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveAdvancedDynamicsManager3 : IGrooveAdvancedDynamicsManager2
     {
         /// <summary>
@@ -155,7 +155,7 @@ namespace GrooveDynamicsMgr
     /// IUnknown-only interfaces such as this one have no DispIds and are bound strictly by vtable
     /// order, so managed classes that implement them as callbacks must keep exactly this signature.
     /// </summary>
-    [Guid("4441C07B-377F-4206-B62B-F980F17B2649"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), ComImport]
+    [Guid("4441C07B-377F-4206-B62B-F980F17B2649"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
     public interface IGrooveAdviseEndSubscriber
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -166,7 +166,7 @@ namespace GrooveDynamicsMgr
     /// Interface used to deliver advise notifications; the element enumerator arrives marked In and
     /// is owned by the caller for the duration of the call.
     /// </summary>
-    [TypeLibType(0x100), Guid("B3E3FBE8-F69A-11D2-80AD-00C04F682BA6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("B3E3FBE8-F69A-11D2-80AD-00C04F682BA6"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IGrooveAdviseNotifySubscriber
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -177,7 +177,7 @@ namespace GrooveDynamicsMgr
     /// Execution context for a command. Its flags describe the direction and nesting of execution,
     /// and CommandUndoElement returns a writable element while CommandElement is read-only.
     /// </summary>
-    [Guid("2F8D4BED-4F42-43A8-91EE-9A6A4FB49BB6"), TypeLibType(0x1040), ComImport]
+    [Guid("2F8D4BED-4F42-43A8-91EE-9A6A4FB49BB6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGrooveCommandContext2
     {
         [DispId(0x60020000)]
@@ -231,14 +231,14 @@ namespace GrooveDynamicsMgr
         get; }
     }
 
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("844F37DA-2E70-4945-B58A-694C6C5C0F34"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("844F37DA-2E70-4945-B58A-694C6C5C0F34"), ComImport]
     public interface IGrooveCommandEndSubscriber
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CommandEnd();
     }
 
-    [TypeLibType(0x1040), Guid("78F8CF92-8132-11D1-9350-0080C7DE32C6"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("78F8CF92-8132-11D1-9350-0080C7DE32C6"), ComImport]
     public interface IGrooveDelta
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -268,7 +268,7 @@ namespace GrooveDynamicsMgr
     /// IGrooveCommandContext2, but the DispIds are numbered from zero independently, so the two
     /// interfaces cannot share a dispatch table.
     /// </summary>
-    [TypeLibType(0x1040), Guid("71F7E96D-CCC3-4206-9964-BF0E87641EAB"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("71F7E96D-CCC3-4206-9964-BF0E87641EAB"), ComImport]
     public interface IGrooveDeltaExecutionContext
     {
         [DispId(0x60020000)]
@@ -300,7 +300,7 @@ namespace GrooveDynamicsMgr
     /// <summary>
     /// Callback that the engine calls while a delta is being received.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0B690558-1451-443E-A22C-8108704CFB61"), TypeLibType(0x100), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0B690558-1451-443E-A22C-8108704CFB61"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport]
     public interface IGrooveDeltaProgressListener
     {
         /// <summary>

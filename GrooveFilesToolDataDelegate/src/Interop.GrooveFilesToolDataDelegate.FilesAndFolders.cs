@@ -3,11 +3,11 @@ namespace GrooveFilesToolDataDelegate {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM import of a dual, dispatchable interface (TypeLibType 4288). The CLR builds a vtable
+    /// COM import of a dual, dispatchable, non-extensible interface. The CLR builds a vtable
     /// from declaration order, so redeclared base members must stay in their slots ahead of the
     /// file-specific ones.
     /// </summary>
-    [ComImport, Guid("46068F03-1E23-4BF8-888F-917A26AC9BBD"), TypeLibType((short)4288)]
+    [ComImport, Guid("46068F03-1E23-4BF8-888F-917A26AC9BBD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IGrooveFilesToolFile : IGrooveFilesToolObject {
         /// <summary>
         /// These members repeat members of IGrooveFilesToolObject with the same DispIds; reordering
@@ -73,7 +73,7 @@ namespace GrooveFilesToolDataDelegate {
     /// Folder counterpart of IGrooveFilesToolFile; its leading members share the same DispIds and
     /// slot order, so keep both interfaces aligned with the base.
     /// </summary>
-    [ComImport, Guid("27A2D670-BC52-48EE-B0C0-45C4F1D9BDD7"), TypeLibType((short)4288)]
+    [ComImport, Guid("27A2D670-BC52-48EE-B0C0-45C4F1D9BDD7"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IGrooveFilesToolFolder : IGrooveFilesToolObject {
         [DispId(1610743813)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -164,10 +164,10 @@ namespace GrooveFilesToolDataDelegate {
     }
 
     /// <summary>
-    /// Unlike the interfaces above, this is IUnknown-only (InterfaceType 1), so calls bind strictly
+    /// Unlike the interfaces above, this is IUnknown-only, so calls bind strictly
     /// by vtable order and have no DispIds.
     /// </summary>
-    [ComImport, Guid("437948FB-ED77-419C-8767-520EEB07D39E"), TypeLibType((short)256), InterfaceType((short)1)]
+    [ComImport, Guid("437948FB-ED77-419C-8767-520EEB07D39E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveFilesToolDataDelegateDownloadListener {
         /// <summary>
         /// Receives the delegate that raised the change, the changed object's ID and its new

@@ -4,13 +4,13 @@ namespace GrooveWin32UI {
     
     
     /// <summary>
-    /// Dual interface imported from a type library: TypeLibType 4160 marks it dual and
+    /// Dual interface imported from a type library: its TypeLibType flags mark it dual and
     /// dispatchable, so each member can be reached through its vtable slot or through IDispatch by
     /// its DispId. Method order here fixes the vtable slots, so members must not be reordered,
     /// inserted or removed.
     /// </summary>
     [Guid("549AEE80-3268-11D4-BB82-00010246B3E5")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IGrooveWin32FileSystemServices {
         
@@ -291,7 +291,7 @@ namespace GrooveWin32UI {
     /// DispId instead.
     /// </summary>
     [Guid("E28112D9-4158-4949-BC4B-C4CD89D6B5F5")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IGrooveWin32Folder : GrooveWin32UI.IGrooveWin32FileSystemObject {
@@ -312,7 +312,7 @@ namespace GrooveWin32UI {
     /// calls go through IDispatch by DispId rather than a vtable slot.
     /// </summary>
     [Guid("515F001E-FB5D-4CCF-8646-C95B76421E31")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IGrooveWin32LocalFileTime {
@@ -326,7 +326,7 @@ namespace GrooveWin32UI {
         int Compare([In] [MarshalAs(UnmanagedType.Interface)] IGrooveWin32LocalFileTime i_pLocalFileTime);
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [Guid("1E76C67B-27C9-4A8A-8350-71FF8E462595")]
     public interface IGrooveWin32ShellNewDescriptorEnum {
@@ -350,13 +350,13 @@ namespace GrooveWin32UI {
     
     
     /// <summary>
-    /// IUnknown-only interface (InterfaceType 1), so these members have no DispIds and can be
+    /// IUnknown-only interface, so these members have no DispIds and can be
     /// called only through the vtable; their order must match the native declaration.
     /// ComConversionLoss marks that some type information was lost when the library was imported.
     /// </summary>
     [Guid("8476B533-2D7F-11D3-9754-00104B9B172F")]
     [ComConversionLoss()]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IGrooveWin32UIPackage {
         

@@ -226,7 +226,7 @@ namespace GrooveWin32UI {
         GrooveWin32FileAttributes_Removable = 0x002000000,
     }
     [Guid("549AEE81-3268-11D4-BB82-00010246B3E5")]
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class GrooveWin32FileSystemServicesClass : GrooveWin32FileSystemServices, IGrooveWin32FileSystemServices {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -344,7 +344,7 @@ namespace GrooveWin32UI {
         public virtual extern bool CopyFolder([MarshalAs(UnmanagedType.BStr), In]string i_SourceFolder, [MarshalAs(UnmanagedType.BStr), In]string i_DestinationFolder, [In]bool i_FailIfExists);
     }
     [Guid("62D7A0A4-5C09-488A-9746-1D78C21D7E4D")]
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GrooveWin32FolderClass : GrooveWin32Folder, IGrooveWin32Folder {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -352,7 +352,7 @@ namespace GrooveWin32UI {
         public virtual extern IGrooveWin32FileSystemObjectEnum OpenContentFileSystemObjectsEnum();
     }
     [Guid("9DBE53A3-CA7D-4239-9C3A-D9B9BCD9C430")]
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class GrooveWin32LocalFileTimeClass : GrooveWin32LocalFileTime, IGrooveWin32LocalFileTime {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(0x60020004)]
