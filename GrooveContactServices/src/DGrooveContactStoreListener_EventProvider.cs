@@ -66,7 +66,6 @@ namespace GrooveContactServices
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -99,7 +98,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -149,7 +147,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -175,7 +172,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -213,7 +209,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -238,7 +233,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -276,7 +270,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -302,7 +295,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -340,7 +332,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -366,7 +357,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -404,7 +394,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -430,7 +419,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -467,7 +455,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -492,7 +479,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -530,7 +516,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -555,7 +540,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -593,7 +577,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -602,7 +585,6 @@ namespace GrooveContactServices
 		public DGrooveContactStoreListener_EventProvider(object container)
 		{
 			this.m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -613,7 +595,6 @@ namespace GrooveContactServices
 		{
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
-			return /* void */;
 		}
 
 		// Unadvises every helper still held and releases the connection point; Dispose calls it.

@@ -40,18 +40,14 @@ namespace GrooveContactServices
 		{
 			if (m_OnContactAddedDelegate != null) {
 				m_OnContactAddedDelegate(sender, strContactID, strIdentity, strAlias, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnContactDeleted(IGrooveContactStore sender, string strContactID, string strIdentity, string strAlias, bool bHidden)
 		{
 			if (m_OnContactDeletedDelegate != null) {
 				m_OnContactDeletedDelegate(sender, strContactID, strIdentity, strAlias, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -62,36 +58,28 @@ namespace GrooveContactServices
 		{
 			if (m_OnContactChangedDelegate != null) {
 				m_OnContactChangedDelegate(sender, strContactID);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnDisplayNameChanged(IGrooveContactStore sender, string strContactID, string strNewDisplayName)
 		{
 			if (m_OnDisplayNameChangedDelegate != null) {
 				m_OnDisplayNameChangedDelegate(sender, strContactID, strNewDisplayName);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnAliasChanged(IGrooveContactStore sender, string strContactID, string strNewAlias)
 		{
 			if (m_OnAliasChangedDelegate != null) {
 				m_OnAliasChangedDelegate(sender, strContactID, strNewAlias);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnAuthenticationAndCertificationFlagsChanged(IGrooveContactStore sender, string strContactID)
 		{
 			if (m_OnAuthenticationAndCertificationFlagsChangedDelegate != null) {
 				m_OnAuthenticationAndCertificationFlagsChangedDelegate(sender, strContactID);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -102,18 +90,14 @@ namespace GrooveContactServices
 		{
 			if (m_OnIsHiddenChangedDelegate != null) {
 				m_OnIsHiddenChangedDelegate(sender, strContactID, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnIsReadChanged(IGrooveContactStore sender, string strContactID, bool bRead)
 		{
 			if (m_OnIsReadChangedDelegate != null) {
 				m_OnIsReadChangedDelegate(sender, strContactID, bRead);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>

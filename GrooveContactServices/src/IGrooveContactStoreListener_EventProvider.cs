@@ -21,7 +21,6 @@ namespace GrooveContactServices
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
-			return /* void */;
 		}
 		
 		public void add_OnContactAdded(IGrooveContactStoreListener_OnContactAddedEventHandler h)
@@ -43,7 +42,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnContactAdded(IGrooveContactStoreListener_OnContactAddedEventHandler h)
@@ -77,7 +75,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnContactDeleted(IGrooveContactStoreListener_OnContactDeletedEventHandler h)
@@ -99,7 +96,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnContactDeleted(IGrooveContactStoreListener_OnContactDeletedEventHandler h)
@@ -133,7 +129,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnContactChanged(IGrooveContactStoreListener_OnContactChangedEventHandler h)
@@ -155,7 +150,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnContactChanged(IGrooveContactStoreListener_OnContactChangedEventHandler h)
@@ -189,7 +183,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnDisplayNameChanged(IGrooveContactStoreListener_OnDisplayNameChangedEventHandler h)
@@ -211,7 +204,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnDisplayNameChanged(IGrooveContactStoreListener_OnDisplayNameChangedEventHandler h)
@@ -245,7 +237,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnAliasChanged(IGrooveContactStoreListener_OnAliasChangedEventHandler h)
@@ -267,7 +258,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnAliasChanged(IGrooveContactStoreListener_OnAliasChangedEventHandler h)
@@ -301,7 +291,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnAuthenticationAndCertificationFlagsChanged(IGrooveContactStoreListener_OnAuthenticationAndCertificationFlagsChangedEventHandler h)
@@ -323,7 +312,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnAuthenticationAndCertificationFlagsChanged(IGrooveContactStoreListener_OnAuthenticationAndCertificationFlagsChangedEventHandler h)
@@ -357,7 +345,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnIsHiddenChanged(IGrooveContactStoreListener_OnIsHiddenChangedEventHandler h)
@@ -379,7 +366,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnIsHiddenChanged(IGrooveContactStoreListener_OnIsHiddenChangedEventHandler h)
@@ -413,7 +399,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void add_OnIsReadChanged(IGrooveContactStoreListener_OnIsReadChangedEventHandler h)
@@ -435,7 +420,6 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public void remove_OnIsReadChanged(IGrooveContactStoreListener_OnIsReadChangedEventHandler h)
@@ -469,20 +453,17 @@ namespace GrooveContactServices
 			} finally {
 				if (lockTaken) System.Threading.Monitor.Exit(this);
 			}
-			return /* void */;
 		}
 		
 		public IGrooveContactStoreListener_EventProvider(object container)
 		{
 			this.m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
-			return /* void */;
 		}
 		
 		public void Dispose()
 		{
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
-			return /* void */;
 		}
 
 		// Unadvises every helper still held and releases the connection point; Dispose calls it.

@@ -38,18 +38,14 @@ namespace GrooveContactServices
 		{
 			if (m_OnContactAddedDelegate != null) {
 				m_OnContactAddedDelegate(sender, strContactID, strIdentity, strAlias, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnContactDeleted(IGrooveContactStore sender, string strContactID, string strIdentity, string strAlias, bool bHidden)
 		{
 			if (m_OnContactDeletedDelegate != null) {
 				m_OnContactDeletedDelegate(sender, strContactID, strIdentity, strAlias, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -59,36 +55,28 @@ namespace GrooveContactServices
 		{
 			if (m_OnContactChangedDelegate != null) {
 				m_OnContactChangedDelegate(sender, strContactID);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnDisplayNameChanged(IGrooveContactStore sender, string strContactID, string strNewDisplayName)
 		{
 			if (m_OnDisplayNameChangedDelegate != null) {
 				m_OnDisplayNameChangedDelegate(sender, strContactID, strNewDisplayName);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnAliasChanged(IGrooveContactStore sender, string strContactID, string strNewAlias)
 		{
 			if (m_OnAliasChangedDelegate != null) {
 				m_OnAliasChangedDelegate(sender, strContactID, strNewAlias);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnAuthenticationAndCertificationFlagsChanged(IGrooveContactStore sender, string strContactID)
 		{
 			if (m_OnAuthenticationAndCertificationFlagsChangedDelegate != null) {
 				m_OnAuthenticationAndCertificationFlagsChangedDelegate(sender, strContactID);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -99,18 +87,14 @@ namespace GrooveContactServices
 		{
 			if (m_OnIsHiddenChangedDelegate != null) {
 				m_OnIsHiddenChangedDelegate(sender, strContactID, bHidden);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		public void OnIsReadChanged(IGrooveContactStore sender, string strContactID, bool bRead)
 		{
 			if (m_OnIsReadChangedDelegate != null) {
 				m_OnIsReadChangedDelegate(sender, strContactID, bRead);
-				return /* void */;
 			}
-			return /* void */;
 		}
 		
 		/// <summary>
@@ -129,7 +113,6 @@ namespace GrooveContactServices
 			this.m_OnAuthenticationAndCertificationFlagsChangedDelegate = null;
 			this.m_OnIsHiddenChangedDelegate = null;
 			this.m_OnIsReadChangedDelegate = null;
-			return /* void */;
 		}
 	}
 }
