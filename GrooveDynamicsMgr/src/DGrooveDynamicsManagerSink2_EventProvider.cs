@@ -58,7 +58,7 @@ namespace GrooveDynamicsMgr
         {
             DGrooveDynamicsManagerSink2_SinkHelper dGrooveDynamicsManagerSink2_SinkHelper;
 
-            int num;
+            int cookie;
 
             lock (this)
             {
@@ -67,10 +67,10 @@ namespace GrooveDynamicsMgr
                     Init();
                 }
                 dGrooveDynamicsManagerSink2_SinkHelper = new DGrooveDynamicsManagerSink2_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // If Advise throws, the helper is not added to the list, so remove never sees it.
-                m_ConnectionPoint.Advise(dGrooveDynamicsManagerSink2_SinkHelper, out num);
-                dGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(dGrooveDynamicsManagerSink2_SinkHelper, out cookie);
+                dGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie = cookie;
                 dGrooveDynamicsManagerSink2_SinkHelper.m_OnEndpointSynchStateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(dGrooveDynamicsManagerSink2_SinkHelper);
             }
@@ -84,26 +84,26 @@ namespace GrooveDynamicsMgr
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         DGrooveDynamicsManagerSink2_SinkHelper dGrooveDynamicsManagerSink2_SinkHelper;
                         while (true)
                         {
-                            dGrooveDynamicsManagerSink2_SinkHelper = (DGrooveDynamicsManagerSink2_SinkHelper)m_aEventSinkHelpers[num];
+                            dGrooveDynamicsManagerSink2_SinkHelper = (DGrooveDynamicsManagerSink2_SinkHelper)m_aEventSinkHelpers[index];
                             // Delegate Equals matches the same target and method. The loop stops
                             // at the first match or returns once all count entries fail.
                             if (dGrooveDynamicsManagerSink2_SinkHelper.m_OnEndpointSynchStateChangedDelegate != null && dGrooveDynamicsManagerSink2_SinkHelper.m_OnEndpointSynchStateChangedDelegate.Equals(value))
                             {
                                 break;
                             }
-                            num++;
-                            if (num >= count)
+                            index++;
+                            if (index >= count)
                             {
                                 return;
                             }
                         }
-                        m_aEventSinkHelpers.RemoveAt(num);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(dGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie);
                         // count was taken before RemoveAt. With two subscriptions, the first
                         // removal sees 2 and keeps the connection point; the second sees 1 and

@@ -58,7 +58,7 @@ namespace GrooveDynamicsMgr
         {
             DGrooveDynamicsManagerSink_SinkHelper dGrooveDynamicsManagerSink_SinkHelper;
 
-            int num;
+            int cookie;
 
             lock (this)
             {
@@ -69,9 +69,9 @@ namespace GrooveDynamicsMgr
                 // Each add creates a new helper, so adding the same delegate twice advises two
                 // sinks and the handler runs twice per callback.
                 dGrooveDynamicsManagerSink_SinkHelper = new DGrooveDynamicsManagerSink_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(dGrooveDynamicsManagerSink_SinkHelper, out num);
-                dGrooveDynamicsManagerSink_SinkHelper.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(dGrooveDynamicsManagerSink_SinkHelper, out cookie);
+                dGrooveDynamicsManagerSink_SinkHelper.m_dwCookie = cookie;
                 dGrooveDynamicsManagerSink_SinkHelper.m_OnMemberSynchStateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(dGrooveDynamicsManagerSink_SinkHelper);
             }
@@ -84,13 +84,13 @@ namespace GrooveDynamicsMgr
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         DGrooveDynamicsManagerSink_SinkHelper dGrooveDynamicsManagerSink_SinkHelper;
                         while (true)
                         {
-                            dGrooveDynamicsManagerSink_SinkHelper = (DGrooveDynamicsManagerSink_SinkHelper)m_aEventSinkHelpers[num];
+                            dGrooveDynamicsManagerSink_SinkHelper = (DGrooveDynamicsManagerSink_SinkHelper)m_aEventSinkHelpers[index];
                             // Delegate Equals compares target and method, so a separately created
                             // delegate for the same method still matches. Only the first match is
                             // removed, and if none matches the method simply returns.
@@ -98,13 +98,13 @@ namespace GrooveDynamicsMgr
                             {
                                 break;
                             }
-                            num++;
-                            if (num >= count)
+                            index++;
+                            if (index >= count)
                             {
                                 return;
                             }
                         }
-                        m_aEventSinkHelpers.RemoveAt(num);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(dGrooveDynamicsManagerSink_SinkHelper.m_dwCookie);
                         // count was read before RemoveAt, so 1 means the list is now empty. With
                         // two subscriptions, the first remove sees 2 and keeps the connection

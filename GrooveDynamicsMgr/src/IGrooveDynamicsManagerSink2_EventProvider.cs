@@ -57,7 +57,7 @@ namespace GrooveDynamicsMgr
         {
             IGrooveDynamicsManagerSink2_SinkHelper iGrooveDynamicsManagerSink2_SinkHelper;
 
-            int num;
+            int cookie;
 
             lock (this)
             {
@@ -68,9 +68,9 @@ namespace GrooveDynamicsMgr
                 // A fresh helper is created even for a delegate already added, so each add needs
                 // its own remove.
                 iGrooveDynamicsManagerSink2_SinkHelper = new IGrooveDynamicsManagerSink2_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(iGrooveDynamicsManagerSink2_SinkHelper, out num);
-                iGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(iGrooveDynamicsManagerSink2_SinkHelper, out cookie);
+                iGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie = cookie;
                 iGrooveDynamicsManagerSink2_SinkHelper.m_OnEndpointSynchStateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(iGrooveDynamicsManagerSink2_SinkHelper);
             }
@@ -83,13 +83,13 @@ namespace GrooveDynamicsMgr
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         IGrooveDynamicsManagerSink2_SinkHelper iGrooveDynamicsManagerSink2_SinkHelper;
                         while (true)
                         {
-                            iGrooveDynamicsManagerSink2_SinkHelper = (IGrooveDynamicsManagerSink2_SinkHelper)m_aEventSinkHelpers[num];
+                            iGrooveDynamicsManagerSink2_SinkHelper = (IGrooveDynamicsManagerSink2_SinkHelper)m_aEventSinkHelpers[index];
                             // Matching uses delegate Equals, that is, the same target and method.
                             // The first match wins, and an unmatched handler leaves everything
                             // unchanged.
@@ -97,13 +97,13 @@ namespace GrooveDynamicsMgr
                             {
                                 break;
                             }
-                            num++;
-                            if (num >= count)
+                            index++;
+                            if (index >= count)
                             {
                                 return;
                             }
                         }
-                        m_aEventSinkHelpers.RemoveAt(num);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(iGrooveDynamicsManagerSink2_SinkHelper.m_dwCookie);
                         // count is the size before RemoveAt. With three subscriptions, removals
                         // see 3, then 2, then 1, and only the third releases the connection point.

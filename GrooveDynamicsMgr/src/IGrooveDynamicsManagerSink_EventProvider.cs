@@ -58,7 +58,7 @@ namespace GrooveDynamicsMgr
         {
             IGrooveDynamicsManagerSink_SinkHelper iGrooveDynamicsManagerSink_SinkHelper;
 
-            int num;
+            int cookie;
 
             lock (this)
             {
@@ -67,10 +67,10 @@ namespace GrooveDynamicsMgr
                     Init();
                 }
                 iGrooveDynamicsManagerSink_SinkHelper = new IGrooveDynamicsManagerSink_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // If Advise throws, the helper is never added, so the list stays as it was.
-                m_ConnectionPoint.Advise(iGrooveDynamicsManagerSink_SinkHelper, out num);
-                iGrooveDynamicsManagerSink_SinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(iGrooveDynamicsManagerSink_SinkHelper, out cookie);
+                iGrooveDynamicsManagerSink_SinkHelper.m_dwCookie = cookie;
                 iGrooveDynamicsManagerSink_SinkHelper.m_OnMemberSynchStateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(iGrooveDynamicsManagerSink_SinkHelper);
             }
@@ -85,24 +85,24 @@ namespace GrooveDynamicsMgr
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         IGrooveDynamicsManagerSink_SinkHelper iGrooveDynamicsManagerSink_SinkHelper;
                         while (true)
                         {
-                            iGrooveDynamicsManagerSink_SinkHelper = (IGrooveDynamicsManagerSink_SinkHelper)m_aEventSinkHelpers[num];
+                            iGrooveDynamicsManagerSink_SinkHelper = (IGrooveDynamicsManagerSink_SinkHelper)m_aEventSinkHelpers[index];
                             if (iGrooveDynamicsManagerSink_SinkHelper.m_OnMemberSynchStateChangedDelegate != null && iGrooveDynamicsManagerSink_SinkHelper.m_OnMemberSynchStateChangedDelegate.Equals(value))
                             {
                                 break;
                             }
-                            num++;
-                            if (num >= count)
+                            index++;
+                            if (index >= count)
                             {
                                 return;
                             }
                         }
-                        m_aEventSinkHelpers.RemoveAt(num);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(iGrooveDynamicsManagerSink_SinkHelper.m_dwCookie);
                         // Example: with one subscription, count is 1, so after its removal the
                         // connection point is released and both fields are reset.

@@ -36,8 +36,8 @@ namespace GrooveFilesToolDataDelegate
          System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
          // Interface ID of the outgoing event interface, built from its fixed 16-byte form.
          // FindConnectionPoint fails if the source object does not expose this interface.
-         System.Guid tmpGUID61_2 = new System.Guid(new byte[] {97,8,171,240,218,211,29,76,131,126,35,123,24,146,158,90}); //DIID__GrooveAggregatedFilesToolDataDelegateListener;
-         m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID61_2, out connectionPoint);
+         System.Guid eventsGuid = new System.Guid(new byte[] {97,8,171,240,218,211,29,76,131,126,35,123,24,146,158,90}); //DIID__GrooveAggregatedFilesToolDataDelegateListener;
+         m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
          // Kept for every later Advise and Unadvise call, and released only when the last sink is
          // removed.
          m_ConnectionPoint  = (IConnectionPoint) connectionPoint;
@@ -61,13 +61,13 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt62 = 0;
+            int cookie = 0;
             // Each handler gets its own sink and its own Advise call, so adding the same handler
             // twice creates two connections that must be removed one at a time.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt62);
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
             // The cookie is the only token Unadvise accepts, so it must be stored before the
             // helper goes into the list.
-            aEventSinkHelper.m_dwCookie = tmpInt62;
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnReplacedDelegate = handler;
@@ -111,7 +111,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // Reached only when the removed sink was the only entry. The connection
@@ -145,10 +145,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt63 = 0;
+            int cookie = 0;
             // One Advise per handler; its cookie is stored on the helper for the matching remove.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt63);
-            aEventSinkHelper.m_dwCookie = tmpInt63;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnRenamedDelegate = handler;
@@ -190,7 +190,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // The last sink is gone, so the connection point is released and both
@@ -221,10 +221,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt64 = 0;
+            int cookie = 0;
             // The cookie from this call is what the matching remove passes to Unadvise.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt64);
-            aEventSinkHelper.m_dwCookie = tmpInt64;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnLastModifiedTimeChangedDelegate = handler;
@@ -265,7 +265,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // Releasing here forces the next add to look up the connection point
@@ -296,10 +296,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt65 = 0;
+            int cookie = 0;
             // Each subscription is its own connection with its own cookie.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt65);
-            aEventSinkHelper.m_dwCookie = tmpInt65;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnContentsChangedDelegate = handler;
@@ -341,7 +341,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // The list had only this sink, so the connection point is released and
@@ -372,10 +372,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt66 = 0;
+            int cookie = 0;
             // The cookie ties this sink to its later Unadvise.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt66);
-            aEventSinkHelper.m_dwCookie = tmpInt66;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnConflictDelegate = handler;
@@ -416,7 +416,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // The last sink is gone; the next add will run Init again.
@@ -446,10 +446,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt67 = 0;
+            int cookie = 0;
             // Advised separately so it can be unadvised separately by cookie.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt67);
-            aEventSinkHelper.m_dwCookie = tmpInt67;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnDownloadSettingsChangedDelegate = handler;
@@ -490,7 +490,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // Releasing the connection point here lets a later add reconnect from
@@ -521,10 +521,10 @@ namespace GrooveFilesToolDataDelegate
             
             // Create an event sink helper object
             DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper aEventSinkHelper = new DGrooveAggregatedFilesToolDataDelegateListener_SinkHelper();
-            int tmpInt68 = 0;
+            int cookie = 0;
             // One connection per moved handler; the cookie is kept for removal.
-            m_ConnectionPoint.Advise(aEventSinkHelper, out tmpInt68);
-            aEventSinkHelper.m_dwCookie = tmpInt68;
+            m_ConnectionPoint.Advise(aEventSinkHelper, out cookie);
+            aEventSinkHelper.m_dwCookie = cookie;
             
             // Store the information
             aEventSinkHelper.m_OnMovedDelegate = handler;
@@ -565,7 +565,7 @@ namespace GrooveFilesToolDataDelegate
                      // Unadvise
                      m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                      
-                     // if the last one, then pass re at on the connnection point and set it to null.
+                     // if the last one, then release the connection point and set it to null.
                      if (Count == 1)
                      {
                         // The only sink was removed, so the connection point is released and the
