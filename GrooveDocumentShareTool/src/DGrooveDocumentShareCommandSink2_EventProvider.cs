@@ -19,11 +19,11 @@ namespace GrooveDocumentShareTool
         /// </summary>
         public Int32 m_dwCookie;
 
-        public void OnChangeFileContents2(IGrooveDocumentShareEngine pEngine , string bstrResourceName , string bstrNewTempFilePath , Boolean bDeferred )
+        public void OnChangeFileContents2(IGrooveDocumentShareEngine i_pEngine , string i_ParentID , string i_ShareObjectID , Boolean i_LocallyGenerated )
         {
             if( m_OnChangeFileContents2Delegate != null )
             {
-                m_OnChangeFileContents2Delegate( pEngine, bstrResourceName, bstrNewTempFilePath, bDeferred );
+                m_OnChangeFileContents2Delegate( i_pEngine, i_ParentID, i_ShareObjectID, i_LocallyGenerated );
                 return;
             }
         }

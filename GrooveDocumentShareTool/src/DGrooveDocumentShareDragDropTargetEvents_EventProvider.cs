@@ -31,54 +31,54 @@ namespace GrooveDocumentShareTool
         /// Drag-enter notification: passes the view, the parameter string and the has-file flag to
         /// the subscribed handler, if there is one.
         /// </summary>
-        public void OnDragEnter(IGrooveDocumentShareView view, string parameters, bool vbHasFile)
+        public void OnDragEnter(IGrooveDocumentShareView i_pView, string i_ParentFolderID, bool i_RightMouseDown)
         {
             if (m_OnDragEnterDelegate != null)
-                m_OnDragEnterDelegate(view, parameters, vbHasFile);
+                m_OnDragEnterDelegate(i_pView, i_ParentFolderID, i_RightMouseDown);
         }
 
-        public void OnDragLeave(IGrooveDocumentShareView view, bool vbHasFile)
+        public void OnDragLeave(IGrooveDocumentShareView i_pView, bool i_RightMouseDown)
         {
             if (m_OnDragLeaveDelegate != null)
-                m_OnDragLeaveDelegate(view, vbHasFile);
+                m_OnDragLeaveDelegate(i_pView, i_RightMouseDown);
         }
 
-        public void OnDrop(IGrooveDocumentShareView view, string parameters, bool vbHasFile)
+        public void OnDrop(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown)
         {
             if (m_OnDropDelegate != null)
-                m_OnDropDelegate(view, parameters, vbHasFile);
+                m_OnDropDelegate(i_pView, i_TargetID, i_RightMouseDown);
         }
 
         /// <summary>
         /// The query methods also pass pResult so the handler can write its answer back to the
         /// caller. With no handler subscribed, pResult is left untouched.
         /// </summary>
-        public void HandleQueryFileTransferType(IGrooveDocumentShareView view, string parameters, bool vbHasFile, GrooveMiscServices.IGrooveEventResult pResult)
+        public void HandleQueryFileTransferType(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_HandleQueryFileTransferTypeDelegate != null)
-                m_HandleQueryFileTransferTypeDelegate(view, parameters, vbHasFile, pResult);
+                m_HandleQueryFileTransferTypeDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
 
-        public void HandleQueryValidDropTarget(IGrooveDocumentShareView view, string parameters, bool vbHasFile, GrooveMiscServices.IGrooveEventResult pResult)
+        public void HandleQueryValidDropTarget(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_HandleQueryValidDropTargetDelegate != null)
-                m_HandleQueryValidDropTargetDelegate(view, parameters, vbHasFile, pResult);
+                m_HandleQueryValidDropTargetDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
 
-        public void OnQueryValidDropTarget(IGrooveDocumentShareView view, string parameters, bool vbHasFile, GrooveMiscServices.IGrooveEventResult pResult)
+        public void OnQueryValidDropTarget(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_OnQueryValidDropTargetDelegate != null)
-                m_OnQueryValidDropTargetDelegate(view, parameters, vbHasFile, pResult);
+                m_OnQueryValidDropTargetDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
 
         /// <summary>
         /// This is the only drag-drop method that also passes the clipboard format number,
         /// unchanged, to its handler.
         /// </summary>
-        public void OnQueryFileTransferType(IGrooveDocumentShareView view, string parameters, int clipboardFormat, bool vbHasFile, GrooveMiscServices.IGrooveEventResult pResult)
+        public void OnQueryFileTransferType(IGrooveDocumentShareView i_pView, string i_TargetID, int i_KeyState, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_OnQueryFileTransferTypeDelegate != null)
-                m_OnQueryFileTransferTypeDelegate(view, parameters, clipboardFormat, vbHasFile, pResult);
+                m_OnQueryFileTransferTypeDelegate(i_pView, i_TargetID, i_KeyState, i_RightMouseDown, i_pIEventResult);
         }
 
         /// <summary>

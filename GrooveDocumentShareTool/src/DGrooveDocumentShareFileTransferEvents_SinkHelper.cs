@@ -27,16 +27,16 @@ namespace GrooveDocumentShareTool
         /// <summary>
         /// OnFileTransferBegin
         /// </summary>
-        /// <param name="pView"></param>
-        /// <param name="bstrPathToFile"></param>
-        /// <param name="nNumObjectsToTransfer"></param>
-        public void OnFileTransferBegin(IGrooveDocumentShareView pView, string bstrPathToFile, int nNumObjectsToTransfer)
+        /// <param name="i_pView"></param>
+        /// <param name="i_TransferTargetID"></param>
+        /// <param name="i_NumberFiles"></param>
+        public void OnFileTransferBegin(IGrooveDocumentShareView i_pView, string i_TransferTargetID, int i_NumberFiles)
         {
             // A helper serves one handler, so the other slots stay null and their events are
             // ignored here.
             if (m_OnFileTransferBeginDelegate != null)
             {
-                m_OnFileTransferBeginDelegate(pView, bstrPathToFile, nNumObjectsToTransfer);
+                m_OnFileTransferBeginDelegate(i_pView, i_TransferTargetID, i_NumberFiles);
             }//if
 
         }
@@ -44,30 +44,30 @@ namespace GrooveDocumentShareTool
         /// <summary>
         /// OnFileTransfer
         /// </summary>
-        /// <param name="pView"></param>
-        /// <param name="strFileOrFolderPath"></param>
-        /// <param name="strRelativePath"></param>
-        /// <param name="FSOType"></param>
-        /// <param name="pResult"></param>
-        public void OnFileTransfer(IGrooveDocumentShareView pView, string strFileOrFolderPath, string strRelativePath, GrooveFileSystemObjectType FSOType, GrooveMiscServices.IGrooveEventResult pResult)
+        /// <param name="i_pView"></param>
+        /// <param name="i_TransferTargetID"></param>
+        /// <param name="i_Path"></param>
+        /// <param name="i_FileSystemObjectType"></param>
+        /// <param name="i_pIEventResult"></param>
+        public void OnFileTransfer(IGrooveDocumentShareView i_pView, string i_TransferTargetID, string i_Path, GrooveFileSystemObjectType i_FileSystemObjectType, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
-            // pResult is passed through unchanged. Whatever the handler does with it is the reply
-            // the source sees.
+            // i_pIEventResult is passed through unchanged. Whatever the handler does with it is the
+            // reply the source sees.
             if (m_OnFileTransferDelegate != null)
             {
-                m_OnFileTransferDelegate(pView, strFileOrFolderPath, strRelativePath, FSOType, pResult);
+                m_OnFileTransferDelegate(i_pView, i_TransferTargetID, i_Path, i_FileSystemObjectType, i_pIEventResult);
             }//if
         }
 
         /// <summary>
         /// OnFileTransferEnd
         /// </summary>
-        /// <param name="pView"></param>
-        public void OnFileTransferEnd(IGrooveDocumentShareView pView)
+        /// <param name="i_pView"></param>
+        public void OnFileTransferEnd(IGrooveDocumentShareView i_pView)
         {
             if (m_OnFileTransferEndDelegate != null)
             {
-                m_OnFileTransferEndDelegate(pView);
+                m_OnFileTransferEndDelegate(i_pView);
             }//if
         }
         public DGrooveDocumentShareFileTransferEvents_OnFileTransferBeginEventHandler

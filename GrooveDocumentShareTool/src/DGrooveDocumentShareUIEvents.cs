@@ -13,15 +13,15 @@ namespace GrooveDocumentShareTool
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnLDoubleClick([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult eventResult);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void OnLButtonDown([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In] int bzMsehKeys);
+        void OnLButtonDown([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] int i_KeyStateMap);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnQueryFocusChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In] bool bGaining, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult eventResult);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void OnFocusChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In] bool bGaining);
+        void OnFocusChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] bool i_GainFocus);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnQuerySelectionChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In] bool bSelected, [In] bool bDesiredState, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult eventResult);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void OnSelectionChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In] bool bGaining, [In] bool bSelected);
+        void OnSelectionChange([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] bool i_GainSelection, [In] bool i_UISelection);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnQueryBrowseFolder([In, MarshalAs(UnmanagedType.Interface)] IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string sDir, [In, MarshalAs(UnmanagedType.BStr)] string sFileID, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult eventResult);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -1300,11 +1300,11 @@ namespace GrooveDocumentShareTool
 		/// Forwards the extra bool argument along with the others. With no delegate stored, the
 		/// call is ignored.
 		/// </summary>
-		public void OnChangeFileContents2(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, bool d)
+		public void OnChangeFileContents2(GrooveDocumentShareTool.IGrooveDocumentShareEngine i_pEngine, string i_ParentID, string i_ShareObjectID, bool i_LocallyGenerated)
 		{
 			if (m_OnChangeFileContents2Delegate != null)
 			{
-				m_OnChangeFileContents2Delegate(a, b, c, d);
+				m_OnChangeFileContents2Delegate(i_pEngine, i_ParentID, i_ShareObjectID, i_LocallyGenerated);
 				return ;
 			}
 			return ;

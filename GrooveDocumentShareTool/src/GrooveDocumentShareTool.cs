@@ -49,25 +49,25 @@ public sealed class IGrooveDocumentShareDragDropTargetEvents_SinkHelper : IGroov
     /// Each forwarder is a silent no-op when its delegate is null. That is the normal case for a
     /// sink created for a different event, so it must not throw.
     /// </summary>
-    public void OnDragEnter(IGrooveDocumentShareView pShareView, string bstrDragString, bool bDragInGroove) {
+    public void OnDragEnter(IGrooveDocumentShareView i_pView, string i_ParentFolderID, bool i_RightMouseDown) {
         if ((m_OnDragEnterDelegate != null)) {
-            m_OnDragEnterDelegate(pShareView, bstrDragString, bDragInGroove);
+            m_OnDragEnterDelegate(i_pView, i_ParentFolderID, i_RightMouseDown);
         }
         else {
         }
     }
     
-    public void OnDragLeave(IGrooveDocumentShareView pShareView, bool bDragInGroove) {
+    public void OnDragLeave(IGrooveDocumentShareView i_pView, bool i_RightMouseDown) {
         if ((m_OnDragLeaveDelegate != null)) {
-            m_OnDragLeaveDelegate(pShareView, bDragInGroove);
+            m_OnDragLeaveDelegate(i_pView, i_RightMouseDown);
         }
         else {
         }
     }
     
-    public void OnDrop(IGrooveDocumentShareView pShareView, string bstrDropString, bool bDragInGroove) {
+    public void OnDrop(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown) {
         if ((m_OnDropDelegate != null)) {
-            m_OnDropDelegate(pShareView, bstrDropString, bDragInGroove);
+            m_OnDropDelegate(i_pView, i_TargetID, i_RightMouseDown);
         }
         else {
         }
@@ -77,25 +77,25 @@ public sealed class IGrooveDocumentShareDragDropTargetEvents_SinkHelper : IGroov
     /// The event result object is passed through untouched. Whatever the handler sets on it is what
     /// the view sees as the answer; with no handler it keeps its default.
     /// </summary>
-    public void HandleQueryFileTransferType(IGrooveDocumentShareView pShareView, string bstrDragString, bool bDragInGroove, GrooveMiscServices.IGrooveEventResult eventResultDefaultYes) {
+    public void HandleQueryFileTransferType(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult) {
         if ((m_HandleQueryFileTransferTypeDelegate != null)) {
-            m_HandleQueryFileTransferTypeDelegate(pShareView, bstrDragString, bDragInGroove, eventResultDefaultYes);
+            m_HandleQueryFileTransferTypeDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
         else {
         }
     }
     
-    public void HandleQueryValidDropTarget(IGrooveDocumentShareView pShareView, string bstrDragString, bool bDragInGroove, GrooveMiscServices.IGrooveEventResult eventResultDefaultYes) {
+    public void HandleQueryValidDropTarget(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult) {
         if ((m_HandleQueryValidDropTargetDelegate != null)) {
-            m_HandleQueryValidDropTargetDelegate(pShareView, bstrDragString, bDragInGroove, eventResultDefaultYes);
+            m_HandleQueryValidDropTargetDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
         else {
         }
     }
     
-    public void OnQueryValidDropTarget(IGrooveDocumentShareView pShareView, string bstrDragString, bool bDragInGroove, GrooveMiscServices.IGrooveEventResult eventResultDefaultYes) {
+    public void OnQueryValidDropTarget(IGrooveDocumentShareView i_pView, string i_TargetID, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult) {
         if ((m_OnQueryValidDropTargetDelegate != null)) {
-            m_OnQueryValidDropTargetDelegate(pShareView, bstrDragString, bDragInGroove, eventResultDefaultYes);
+            m_OnQueryValidDropTargetDelegate(i_pView, i_TargetID, i_RightMouseDown, i_pIEventResult);
         }
         else {
         }
@@ -105,9 +105,9 @@ public sealed class IGrooveDocumentShareDragDropTargetEvents_SinkHelper : IGroov
     /// Unlike the other queries, this one also carries the number of files to transfer, passed
     /// straight through to the handler.
     /// </summary>
-    public void OnQueryFileTransferType(IGrooveDocumentShareView pShareView, string bstrDragString, int iNumFilesToTransfer, bool bDragInGroove, GrooveMiscServices.IGrooveEventResult eventResultDefaultYes) {
+    public void OnQueryFileTransferType(IGrooveDocumentShareView i_pView, string i_TargetID, int i_KeyState, bool i_RightMouseDown, GrooveMiscServices.IGrooveEventResult i_pIEventResult) {
         if ((m_OnQueryFileTransferTypeDelegate != null)) {
-            m_OnQueryFileTransferTypeDelegate(pShareView, bstrDragString, iNumFilesToTransfer, bDragInGroove, eventResultDefaultYes);
+            m_OnQueryFileTransferTypeDelegate(i_pView, i_TargetID, i_KeyState, i_RightMouseDown, i_pIEventResult);
         }
         else {
         }

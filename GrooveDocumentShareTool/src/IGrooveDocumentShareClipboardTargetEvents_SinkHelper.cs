@@ -25,32 +25,32 @@ namespace GrooveDocumentShareTool
         /// Paste query: the handler receives pResult to give its answer. Without a handler the
         /// result is left as the caller set it.
         /// </summary>
-        public void OnQueryPaste(IGrooveDocumentShareView view, string parameters, GrooveMiscServices.IGrooveEventResult pResult)
+        public void OnQueryPaste(IGrooveDocumentShareView i_pView, string i_TargetID, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_OnQueryPasteDelegate != null)
-                m_OnQueryPasteDelegate(view, parameters, pResult);
+                m_OnQueryPasteDelegate(i_pView, i_TargetID, i_pIEventResult);
         }
 
-        public void OnQueryPasteAsLink(IGrooveDocumentShareView view, string parameters, GrooveMiscServices.IGrooveEventResult pResult)
+        public void OnQueryPasteAsLink(IGrooveDocumentShareView i_pView, string i_TargetID, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (m_OnQueryPasteAsLinkDelegate != null)
-                m_OnQueryPasteAsLinkDelegate(view, parameters, pResult);
+                m_OnQueryPasteAsLinkDelegate(i_pView, i_TargetID, i_pIEventResult);
         }
 
         /// <summary>
         /// Completion notices carry no result object, so a handler here can only observe the paste,
         /// not change it.
         /// </summary>
-        public void OnPasteComplete(IGrooveDocumentShareView view, string parameters)
+        public void OnPasteComplete(IGrooveDocumentShareView i_pView, string i_TargetID)
         {
             if (m_OnPasteCompleteDelegate != null)
-                m_OnPasteCompleteDelegate(view, parameters);
+                m_OnPasteCompleteDelegate(i_pView, i_TargetID);
         }
 
-        public void OnPasteAsLinkComplete(IGrooveDocumentShareView view, string parameters)
+        public void OnPasteAsLinkComplete(IGrooveDocumentShareView i_pView, string i_TargetID)
         {
             if (m_OnPasteAsLinkCompleteDelegate != null)
-                m_OnPasteAsLinkCompleteDelegate(view, parameters);
+                m_OnPasteAsLinkCompleteDelegate(i_pView, i_TargetID);
         }
 
         /// <summary>

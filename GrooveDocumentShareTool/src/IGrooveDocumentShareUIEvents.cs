@@ -13,15 +13,15 @@ namespace GrooveDocumentShareTool
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnLDoubleClick([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult pResult);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnLButtonDown([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In] int nFlags);
+        void OnLButtonDown([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] int i_KeyStateMap);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnQueryFocusChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In] bool bFocusOnURL, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult pResult);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFocusChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In] bool bFocusOnURL);
+        void OnFocusChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] bool i_GainFocus);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnQuerySelectionChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In] bool bSelectURL, [In] bool bCancelEdit, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult pResult);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnSelectionChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In] bool bSelectURL, [In] bool bCancelEdit);
+        void OnSelectionChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, [In, MarshalAs(UnmanagedType.BStr)] string i_ID, [In] bool i_GainSelection, [In] bool i_UISelection);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnQueryBrowseFolder([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareView pView, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In, MarshalAs(UnmanagedType.Interface)] GrooveMiscServices.IGrooveEventResult pResult);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -58,11 +58,11 @@ namespace GrooveDocumentShareTool
 		/// <summary>
 		/// Implementation of Event OnLButtonDown for IGrooveDocumentShareUIEvents.
 		/// </summary>
-		public void OnLButtonDown(GrooveDocumentShareTool.IGrooveDocumentShareView pView, string bstrUrl, int nFlags)
+		public void OnLButtonDown(GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, string i_ID, int i_KeyStateMap)
 		{
 			if (null != m_OnLButtonDownDelegate)
 			{
-				m_OnLButtonDownDelegate(pView, bstrUrl, nFlags);
+				m_OnLButtonDownDelegate(i_pView, i_ID, i_KeyStateMap);
 			}
 		}
 
@@ -82,13 +82,13 @@ namespace GrooveDocumentShareTool
 		/// <summary>
 		/// Implementation of Event OnFocusChange for IGrooveDocumentShareUIEvents.
 		/// </summary>
-		public void OnFocusChange(GrooveDocumentShareTool.IGrooveDocumentShareView pView, string bstrUrl, bool bFocusOnURL)
+		public void OnFocusChange(GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, string i_ID, bool i_GainFocus)
 		{
 			if (null != m_OnFocusChangeDelegate)
 			{
 				// This is the notification after the change; unlike OnQueryFocusChange it carries
 				// no result object to answer with.
-				m_OnFocusChangeDelegate(pView, bstrUrl, bFocusOnURL);
+				m_OnFocusChangeDelegate(i_pView, i_ID, i_GainFocus);
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace GrooveDocumentShareTool
 		/// <summary>
 		/// Implementation of Event OnSelectionChange for IGrooveDocumentShareUIEvents.
 		/// </summary>
-		public void OnSelectionChange(GrooveDocumentShareTool.IGrooveDocumentShareView pView, string bstrUrl, bool bSelectURL, bool bCancelEdit)
+		public void OnSelectionChange(GrooveDocumentShareTool.IGrooveDocumentShareView i_pView, string i_ID, bool i_GainSelection, bool i_UISelection)
 		{
 			if (null != m_OnSelectionChangeDelegate)
 			{
-				m_OnSelectionChangeDelegate(pView, bstrUrl, bSelectURL, bCancelEdit);
+				m_OnSelectionChangeDelegate(i_pView, i_ID, i_GainSelection, i_UISelection);
 			}
 		}
 

@@ -163,24 +163,24 @@ namespace GrooveDocumentShareTool
         /// </summary>
         public int m_dwCookie;
 
-        public void OnFileTransferBegin(IGrooveDocumentShareView pView, string sFileID, int nTotalBytes)
+        public void OnFileTransferBegin(IGrooveDocumentShareView i_pView, string i_TransferTargetID, int i_NumberFiles)
         {
             // The null check is needed because a helper made for one event still receives every
             // method of the interface. The other methods find a null delegate and return.
             if (null != m_OnFileTransferBeginDelegate)
-                m_OnFileTransferBeginDelegate(pView, sFileID, nTotalBytes);
+                m_OnFileTransferBeginDelegate(i_pView, i_TransferTargetID, i_NumberFiles);
         }
 
-        public void OnFileTransfer(IGrooveDocumentShareView pView, string sFileID, string sBaseFileName, GrooveFileSystemObjectType type, GrooveMiscServices.IGrooveEventResult result)
+        public void OnFileTransfer(IGrooveDocumentShareView i_pView, string i_TransferTargetID, string i_Path, GrooveFileSystemObjectType i_FileSystemObjectType, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (null != m_OnFileTransferDelegate)
-                m_OnFileTransferDelegate(pView, sFileID, sBaseFileName, type, result);
+                m_OnFileTransferDelegate(i_pView, i_TransferTargetID, i_Path, i_FileSystemObjectType, i_pIEventResult);
         }
 
-        public void OnFileTransferEnd(IGrooveDocumentShareView pView)
+        public void OnFileTransferEnd(IGrooveDocumentShareView i_pView)
         {
             if (null != m_OnFileTransferEndDelegate)
-                m_OnFileTransferEndDelegate(pView);
+                m_OnFileTransferEndDelegate(i_pView);
         }
 
         /// <summary>
@@ -460,31 +460,31 @@ namespace GrooveDocumentShareTool
         public DGrooveDocumentShareClipboardTargetEvents_OnPasteAsLinkCompleteEventHandler m_OnPasteAsLinkCompleteDelegate;
         public int m_dwCookie;
 
-        public void OnQueryPaste(IGrooveDocumentShareView pView, string sDir, GrooveMiscServices.IGrooveEventResult eventResult)
+        public void OnQueryPaste(IGrooveDocumentShareView i_pView, string i_TargetID, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
-            // Query callbacks pass eventResult through to the handler unchanged. Whatever the
+            // Query callbacks pass i_pIEventResult through to the handler unchanged. Whatever the
             // handler writes to it is what the caller sees. With no handler set, nothing is
             // written.
             if (null != m_OnQueryPasteDelegate)
-                m_OnQueryPasteDelegate(pView, sDir, eventResult);
+                m_OnQueryPasteDelegate(i_pView, i_TargetID, i_pIEventResult);
         }
 
-        public void OnQueryPasteAsLink(IGrooveDocumentShareView pView, string sDir, GrooveMiscServices.IGrooveEventResult eventResult)
+        public void OnQueryPasteAsLink(IGrooveDocumentShareView i_pView, string i_TargetID, GrooveMiscServices.IGrooveEventResult i_pIEventResult)
         {
             if (null != m_OnQueryPasteAsLinkDelegate)
-                m_OnQueryPasteAsLinkDelegate(pView, sDir, eventResult);
+                m_OnQueryPasteAsLinkDelegate(i_pView, i_TargetID, i_pIEventResult);
         }
 
-        public void OnPasteComplete(IGrooveDocumentShareView pView, string sDir)
+        public void OnPasteComplete(IGrooveDocumentShareView i_pView, string i_TargetID)
         {
             if (null != m_OnPasteCompleteDelegate)
-                m_OnPasteCompleteDelegate(pView, sDir);
+                m_OnPasteCompleteDelegate(i_pView, i_TargetID);
         }
 
-        public void OnPasteAsLinkComplete(IGrooveDocumentShareView pView, string sDir)
+        public void OnPasteAsLinkComplete(IGrooveDocumentShareView i_pView, string i_TargetID)
         {
             if (null != m_OnPasteAsLinkCompleteDelegate)
-                m_OnPasteAsLinkCompleteDelegate(pView, sDir);
+                m_OnPasteAsLinkCompleteDelegate(i_pView, i_TargetID);
         }
 
         /// <summary>
@@ -822,12 +822,12 @@ namespace GrooveDocumentShareTool
         }
 
         /// <summary>
-        /// bzMsehKeys is passed through to the handler unchanged.
+        /// i_KeyStateMap is passed through to the handler unchanged.
         /// </summary>
-        public void OnLButtonDown(IGrooveDocumentShareView pView, string sDir, int bzMsehKeys)
+        public void OnLButtonDown(IGrooveDocumentShareView i_pView, string i_ID, int i_KeyStateMap)
         {
             if (null != m_OnLButtonDownDelegate)
-                m_OnLButtonDownDelegate(pView, sDir, bzMsehKeys);
+                m_OnLButtonDownDelegate(i_pView, i_ID, i_KeyStateMap);
         }
 
         public void OnQueryFocusChange(IGrooveDocumentShareView pView, string sDir, bool bGaining, GrooveMiscServices.IGrooveEventResult eventResult)
@@ -836,10 +836,10 @@ namespace GrooveDocumentShareTool
                 m_OnQueryFocusChangeDelegate(pView, sDir, bGaining, eventResult);
         }
 
-        public void OnFocusChange(IGrooveDocumentShareView pView, string sDir, bool bGaining)
+        public void OnFocusChange(IGrooveDocumentShareView i_pView, string i_ID, bool i_GainFocus)
         {
             if (null != m_OnFocusChangeDelegate)
-                m_OnFocusChangeDelegate(pView, sDir, bGaining);
+                m_OnFocusChangeDelegate(i_pView, i_ID, i_GainFocus);
         }
 
         /// <summary>
@@ -852,10 +852,10 @@ namespace GrooveDocumentShareTool
                 m_OnQuerySelectionChangeDelegate(pView, sDir, bSelected, bDesiredState, eventResult);
         }
 
-        public void OnSelectionChange(IGrooveDocumentShareView pView, string sDir, bool bGaining, bool bSelected)
+        public void OnSelectionChange(IGrooveDocumentShareView i_pView, string i_ID, bool i_GainSelection, bool i_UISelection)
         {
             if (null != m_OnSelectionChangeDelegate)
-                m_OnSelectionChangeDelegate(pView, sDir, bGaining, bSelected);
+                m_OnSelectionChangeDelegate(i_pView, i_ID, i_GainSelection, i_UISelection);
         }
 
         public void OnQueryBrowseFolder(IGrooveDocumentShareView pView, string sDir, string sFileID, GrooveMiscServices.IGrooveEventResult eventResult)

@@ -19,12 +19,12 @@ namespace GrooveDynamicsMgr
 
         public int m_dwCookie;
 
-        public void OnEndpointSynchStateChanged(string a, string b, GrooveSynchState c)
+        public void OnEndpointSynchStateChanged(string i_MemberContactURL, string i_DeviceURL, GrooveSynchState i_SynchState)
         {
             // A helper without a delegate drops the callback silently.
             if (m_OnEndpointSynchStateChangedDelegate != null)
             {
-                m_OnEndpointSynchStateChangedDelegate(a, b, c);
+                m_OnEndpointSynchStateChangedDelegate(i_MemberContactURL, i_DeviceURL, i_SynchState);
             }
         }
 

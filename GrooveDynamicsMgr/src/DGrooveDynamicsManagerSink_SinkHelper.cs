@@ -23,11 +23,11 @@ namespace GrooveDynamicsMgr
         /// </summary>
         public int m_dwCookie;
 
-        public void OnMemberSynchStateChanged(string a, GrooveSynchState b)
+        public void OnMemberSynchStateChanged(string i_MemberContactURL, GrooveSynchState i_SynchState)
         {
             if (m_OnMemberSynchStateChangedDelegate != null)
             {
-                m_OnMemberSynchStateChangedDelegate(a, b);
+                m_OnMemberSynchStateChangedDelegate(i_MemberContactURL, i_SynchState);
             }
         }
 

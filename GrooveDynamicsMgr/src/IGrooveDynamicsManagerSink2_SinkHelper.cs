@@ -18,11 +18,11 @@ namespace GrooveDynamicsMgr
         /// </summary>
         public int m_dwCookie;
 
-        public void OnEndpointSynchStateChanged(string a, string b, GrooveSynchState c)
+        public void OnEndpointSynchStateChanged(string i_MemberContactURL, string i_DeviceURL, GrooveSynchState i_SynchState)
         {
             if (m_OnEndpointSynchStateChangedDelegate != null)
             {
-                m_OnEndpointSynchStateChangedDelegate(a, b, c);
+                m_OnEndpointSynchStateChangedDelegate(i_MemberContactURL, i_DeviceURL, i_SynchState);
             }
         }
 

@@ -15,12 +15,12 @@ namespace GrooveDynamicsMgr
 
         public int m_dwCookie;
 
-        public void OnMemberSynchStateChanged(string a, GrooveSynchState b)
+        public void OnMemberSynchStateChanged(string i_MemberContactURL, GrooveSynchState i_SynchState)
         {
             // With no delegate set, the callback is ignored without error.
             if (m_OnMemberSynchStateChangedDelegate != null)
             {
-                m_OnMemberSynchStateChangedDelegate(a, b);
+                m_OnMemberSynchStateChangedDelegate(i_MemberContactURL, i_SynchState);
             }
         }
 

@@ -291,9 +291,9 @@ namespace GrooveFilesToolDataDelegate {
         
         public int m_dwCookie;
 
-        public void OnStateChanged(IGrooveFilesToolDataDelegate a, string b, GrooveFilesToolFileState c) {
+        public void OnStateChanged(IGrooveFilesToolDataDelegate i_pIFilesToolDataDelegate, string i_FilesToolObjectID, GrooveFilesToolFileState i_State) {
             if ((this.m_OnStateChangedDelegate != null)) {
-                this.m_OnStateChangedDelegate(a, b, c);
+                this.m_OnStateChangedDelegate(i_pIFilesToolDataDelegate, i_FilesToolObjectID, i_State);
             }
         }
         
@@ -435,9 +435,9 @@ namespace GrooveFilesToolDataDelegate {
         
         public int m_dwCookie;
 
-        public void OnStateChanged(IGrooveFilesToolDataDelegate a, string b, GrooveFilesToolFileState c) {
+        public void OnStateChanged(IGrooveFilesToolDataDelegate i_pIFilesToolDataDelegate, string i_FilesToolObjectID, GrooveFilesToolFileState i_State) {
             if ((this.m_OnStateChangedDelegate != null)) {
-                this.m_OnStateChangedDelegate(a, b, c);
+                this.m_OnStateChangedDelegate(i_pIFilesToolDataDelegate, i_FilesToolObjectID, i_State);
             }
         }
         
