@@ -29,7 +29,7 @@ internal sealed class DGroovePropertyChangeListener_EventProvider : GrooveCompon
     System.Guid g_IID_DGroovePropertyChangeListener = new System.Guid(0xc3a7fc22, 0xfa8b, 0x11d3, 0x94, 0xeb, 0x0, 0x50, 0xda, 0xd8, 0x81, 0xe4);
         
     m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DGroovePropertyChangeListener, out pCP);
-    m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+    m_ConnectionPoint = pCP;
 
     m_aEventSinkHelpers = new System.Collections.ArrayList();
   } // Init

@@ -64,7 +64,7 @@ namespace GrooveContactServices
 			// If the container has no connection point for this GUID, the failing HRESULT surfaces
 			// as an exception, and the add that called Init registers nothing.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		

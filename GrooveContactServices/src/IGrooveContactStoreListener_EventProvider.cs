@@ -19,7 +19,7 @@ namespace GrooveContactServices
 			ComTypes.IConnectionPoint connectionPoint;
 			Guid guid = typeof(IGrooveContactStoreListener).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		

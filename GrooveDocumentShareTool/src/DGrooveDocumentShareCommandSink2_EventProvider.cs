@@ -68,7 +68,7 @@ namespace GrooveDocumentShareTool
                                                       0x66} );
 
             m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out pConnectionPoint );
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

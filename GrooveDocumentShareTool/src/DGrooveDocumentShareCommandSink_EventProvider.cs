@@ -39,7 +39,7 @@ namespace GrooveDocumentShareTool
             // FindConnectionPoint is declared as a void method here, so a failure comes back as an
             // exception thrown from this call.
             m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out pConnectionPoint );
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

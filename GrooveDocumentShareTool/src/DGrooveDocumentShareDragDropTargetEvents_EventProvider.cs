@@ -139,7 +139,7 @@ namespace GrooveDocumentShareTool
             // not, FindConnectionPoint reports failure and interop throws, so no list is created.
             Guid TempGUID = new Guid("82ff3e54-6eef-11d4-8f70-0050dacd1f80");
             m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -140,28 +140,28 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
         // The sixteen bytes form the interface identifier of the outgoing event interface that
         // FindConnectionPoint looks up. They must match it byte for byte, or the lookup fails.
         byte[] array = new System.Byte[16];
-        array[0] = ((System.Byte)(128));
-        array[1] = ((System.Byte)(214));
-        array[2] = ((System.Byte)(225));
-        array[3] = ((System.Byte)(171));
-        array[4] = ((System.Byte)(220));
-        array[5] = ((System.Byte)(18));
-        array[6] = ((System.Byte)(211));
-        array[7] = ((System.Byte)(17));
-        array[8] = ((System.Byte)(135));
-        array[9] = ((System.Byte)(104));
-        array[10] = ((System.Byte)(0));
-        array[11] = ((System.Byte)(128));
-        array[12] = ((System.Byte)(199));
-        array[13] = ((System.Byte)(134));
-        array[14] = ((System.Byte)(143));
-        array[15] = ((System.Byte)(111));
+        array[0] = 128;
+        array[1] = 214;
+        array[2] = 225;
+        array[3] = 171;
+        array[4] = 220;
+        array[5] = 18;
+        array[6] = 211;
+        array[7] = 17;
+        array[8] = 135;
+        array[9] = 104;
+        array[10] = 0;
+        array[11] = 128;
+        array[12] = 199;
+        array[13] = 134;
+        array[14] = 143;
+        array[15] = 111;
         tmpGuid = new System.Guid(array);
         // If the container exposes no connection point for this identifier, the call reports
         // failure and the exception propagates out of the add method. Nothing is added in that
         // case.
         this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-        this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+        this.m_ConnectionPoint = tmp;
         // The list is recreated on every Init. Init runs only when the connection point is null,
         // which is also when the list has been set to null.
         m_aEventSinkHelpers = new global::System.Collections.ArrayList();

@@ -39,7 +39,7 @@ using System.Collections;
             // Fails through the COM call if the container does not expose this interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IGrooveDocumentShareClipboardTargetEvents, out pCP);
 
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// Replaces any earlier list, so Init must only run when no helpers are still advised.
 			m_aEventSinkHelpers = new ArrayList();		
 		}

@@ -28,7 +28,7 @@ namespace GrooveDocumentShareTool
             // FindConnectionPoint finds no connection point.
             System.Guid g_IID_IGrooveDocumentShareCommandSink2 = new System.Guid(new byte[] { 223, 3, 18, 16, 27, 202, 105, 71, 140, 37, 208, 234, 179, 135, 193, 89 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IGrooveDocumentShareCommandSink2, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -213,7 +213,7 @@ namespace GrooveDocumentShareTool
             // order.
             System.Guid g_IID_IGrooveDocumentShareFileTransferEvents = new System.Guid(new byte[] { 177, 150, 97, 54, 254, 151, 211, 17, 136, 100, 0, 128, 199, 134, 143, 111 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IGrooveDocumentShareFileTransferEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -517,7 +517,7 @@ namespace GrooveDocumentShareTool
             // order.
             System.Guid g_IID_DGrooveDocumentShareClipboardTargetEvents = new System.Guid(new byte[] { 152, 172, 129, 212, 161, 111, 212, 17, 143, 113, 0, 80, 218, 205, 31, 128 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DGrooveDocumentShareClipboardTargetEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -40,7 +40,7 @@ namespace GrooveFilesToolDataDelegate
          m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
          // Kept for every later Advise and Unadvise call, and released only when the last sink is
          // removed.
-         m_ConnectionPoint  = (IConnectionPoint) connectionPoint;
+         m_ConnectionPoint  = connectionPoint;
          // A fresh list each time Init runs, because the last remove sets it to null.
          m_aEventSinkHelpers = new ArrayList();
       }

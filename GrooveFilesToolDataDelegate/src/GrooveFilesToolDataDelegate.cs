@@ -64,27 +64,27 @@ namespace GrooveFilesToolDataDelegate
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpIID = new System.Guid(new byte[] {
-                    (byte)201,
-                    (byte)113,
-                    (byte)47,
-                    (byte)232,
-                    (byte)14,
-                    (byte)111,
-                    (byte)63,
-                    (byte)66,
-                    (byte)151,
-                    (byte)215,
-                    (byte)86,
-                    (byte)52,
-                    (byte)215,
-                    (byte)27,
-                    (byte)153,
-                    (byte)41});
+                    201,
+                    113,
+                    47,
+                    232,
+                    14,
+                    111,
+                    63,
+                    66,
+                    151,
+                    215,
+                    86,
+                    52,
+                    215,
+                    27,
+                    153,
+                    41});
             // The container is asked for the connection point of the listener interface whose IID
             // is in the bytes above. If it does not support that interface, no connection point
             // comes back and Advise fails in the caller.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             // The list is created together with the connection point, so both are null or both are
             // set.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -403,24 +403,24 @@ namespace GrooveFilesToolDataDelegate
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpIID = new System.Guid(new byte[] {
-                    (byte)228,
-                    (byte)39,
-                    (byte)205,
-                    (byte)173,
-                    (byte)54,
-                    (byte)205,
-                    (byte)130,
-                    (byte)77,
-                    (byte)169,
-                    (byte)189,
-                    (byte)131,
-                    (byte)0,
-                    (byte)138,
-                    (byte)210,
-                    (byte)214,
-                    (byte)52});
+                    228,
+                    39,
+                    205,
+                    173,
+                    54,
+                    205,
+                    130,
+                    77,
+                    169,
+                    189,
+                    131,
+                    0,
+                    138,
+                    210,
+                    214,
+                    52});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

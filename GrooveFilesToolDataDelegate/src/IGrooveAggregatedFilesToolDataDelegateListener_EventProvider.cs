@@ -50,7 +50,7 @@ namespace GrooveFilesToolDataDelegate
             // If the container does not support this event interface, the COM call fails and the
             // exception leaves the provider in its previous state.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         

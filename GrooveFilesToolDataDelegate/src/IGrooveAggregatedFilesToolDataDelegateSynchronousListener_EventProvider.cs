@@ -60,7 +60,7 @@ namespace GrooveFilesToolDataDelegate {
             m_ConnectionPointContainer.FindConnectionPoint(ref TmpEventGuid, out TmpConnectionPoint);
             // Storing the connection point here makes later add_ calls skip Init, because they
             // test this field for null before doing anything else.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(TmpConnectionPoint));
+            m_ConnectionPoint = TmpConnectionPoint;
             // Init always builds a new, empty list, so helpers from a connection that was fully
             // released are never mixed with the new one. The list and the connection point are
             // created together here and cleared together in the remove_ methods.

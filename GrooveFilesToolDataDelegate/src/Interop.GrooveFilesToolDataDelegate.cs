@@ -73,10 +73,10 @@ namespace GrooveFilesToolDataDelegate {
                 // These bytes are passed to the Guid byte-array constructor as the event interface
                 // IID. Any change here makes FindConnectionPoint look up a different interface.
                 tmpIID = new System.Guid(new byte[] {
-                            ((byte)(125)), ((byte)(52)), ((byte)(245)), ((byte)(9)), ((byte)(130)), ((byte)(80)), ((byte)(138)), ((byte)(65)), ((byte)(141)), ((byte)(255)), ((byte)(117)), ((byte)(218)), ((byte)(90)), ((byte)(127)), ((byte)(122)), ((byte)(73))});
+                            125, 52, 245, 9, 130, 80, 138, 65, 141, 255, 117, 218, 90, 127, 122, 73});
             }
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -97,14 +97,14 @@ namespace GrooveFilesToolDataDelegate {
                 // Each handler gets its own sink and its own Advise cookie, so adding three
                 // handlers means three advisories on the same connection point. Advise runs before
                 // the sink is stored. If it throws, nothing is added to the list.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 // The cookie is kept on the sink because Unadvise in remove_ needs exactly this
                 // value to detach the same advisory.
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // The delegate is set only after Advise returns. An event arriving in between
                 // finds a null delegate, and the sink ignores it.
                 tmpSinkHelper.m_OnAddedDelegate = a;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
                 if (tmpSucceeded) {
@@ -182,10 +182,10 @@ namespace GrooveFilesToolDataDelegate {
                 }
                 tmpSinkHelper = new IGrooveFilesToolDataDelegateListener_SinkHelper();
                 tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnRemovedDelegate = a;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
                 if (tmpSucceeded) {
@@ -322,10 +322,10 @@ namespace GrooveFilesToolDataDelegate {
             unchecked {
                 // This IID selects the download listener connection point on the same container.
                 tmpIID = new System.Guid(new byte[] {
-                            ((byte)(251)), ((byte)(72)), ((byte)(121)), ((byte)(67)), ((byte)(119)), ((byte)(237)), ((byte)(156)), ((byte)(65)), ((byte)(135)), ((byte)(103)), ((byte)(82)), ((byte)(14)), ((byte)(235)), ((byte)(7)), ((byte)(211)), ((byte)(158))});
+                            251, 72, 121, 67, 119, 237, 156, 65, 135, 103, 82, 14, 235, 7, 211, 158});
             }
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -340,10 +340,10 @@ namespace GrooveFilesToolDataDelegate {
                 }
                 tmpSinkHelper = new IGrooveFilesToolDataDelegateDownloadListener_SinkHelper();
                 tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnStateChangedDelegate = a;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
                 if (tmpSucceeded) {
@@ -464,10 +464,10 @@ namespace GrooveFilesToolDataDelegate {
             System.Guid tmpIID = default(System.Guid);
             unchecked {
                 tmpIID = new System.Guid(new byte[] {
-                            ((byte)(188)), ((byte)(82)), ((byte)(50)), ((byte)(96)), ((byte)(99)), ((byte)(248)), ((byte)(239)), ((byte)(72)), ((byte)(130)), ((byte)(24)), ((byte)(126)), ((byte)(88)), ((byte)(67)), ((byte)(99)), ((byte)(142)), ((byte)(65))});
+                            188, 82, 50, 96, 99, 248, 239, 72, 130, 24, 126, 88, 67, 99, 142, 65});
             }
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -482,10 +482,10 @@ namespace GrooveFilesToolDataDelegate {
                 }
                 tmpSinkHelper = new DGrooveFilesToolDataDelegateDownloadListener_SinkHelper();
                 tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_OnStateChangedDelegate = a;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
                 if (tmpSucceeded) {

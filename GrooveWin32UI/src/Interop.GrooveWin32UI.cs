@@ -47,7 +47,7 @@ namespace GrooveWin32UI {
             // source interface the container exposes, or FindConnectionPoint finds nothing.
             System.Guid lIID_IGrooveDeviceImageAsyncEvents = new System.Guid(new byte[] { 0x60, 0xe9, 0xf, 0x20, 0x97, 0x64, 0xd4, 0x11, 0xbb, 0x93, 0x0, 0x1, 0x2, 0x46, 0xb3, 0xe5 });
             m_ConnectionPointContainer.FindConnectionPoint(ref lIID_IGrooveDeviceImageAsyncEvents, out lconnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)lconnectionPoint;
+            m_ConnectionPoint = lconnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnImageLoaded(IGrooveDeviceImageAsyncEvents_OnImageLoadedEventHandler handler) {
