@@ -93,7 +93,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnAdded event handler.
         /// </summary>
-        public void add_OnAdded(DGrooveFilesToolDataDelegateListener_OnAddedEventHandler a)
+        public void add_OnAdded(DGrooveFilesToolDataDelegateListener_OnAddedEventHandler handler)
         {
             DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -120,7 +120,7 @@ namespace GrooveFilesToolDataDelegate
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // The delegate is set after Advise returns. An event that arrives in between finds
                 // a null delegate and is ignored.
-                tmpSinkHelper.m_OnAddedDelegate = a;
+                tmpSinkHelper.m_OnAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -132,7 +132,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnAdded event handler.
         /// </summary>
-        public void remove_OnAdded(DGrooveFilesToolDataDelegateListener_OnAddedEventHandler a)
+        public void remove_OnAdded(DGrooveFilesToolDataDelegateListener_OnAddedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -157,7 +157,7 @@ namespace GrooveFilesToolDataDelegate
                             // that hold a different event's delegate have null here and are
                             // skipped.
                             if (((tmpSinkHelper.m_OnAddedDelegate != null) 
-                                        && tmpSinkHelper.m_OnAddedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnAddedDelegate.Equals(handler)))
                             {
                                 // Removal happens before Unadvise, so the helper is already out of
                                 // the list even if Unadvise throws. Only the first matching helper
@@ -198,7 +198,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnRemoved event handler.
         /// </summary>
-        public void add_OnRemoved(DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler a)
+        public void add_OnRemoved(DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler handler)
         {
             DGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -217,7 +217,7 @@ namespace GrooveFilesToolDataDelegate
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // Only the OnRemoved delegate is set, so this helper ignores OnAdded calls.
-                tmpSinkHelper.m_OnRemovedDelegate = a;
+                tmpSinkHelper.m_OnRemovedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -229,7 +229,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnRemoved event handler.
         /// </summary>
-        public void remove_OnRemoved(DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler a)
+        public void remove_OnRemoved(DGrooveFilesToolDataDelegateListener_OnRemovedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -247,7 +247,7 @@ namespace GrooveFilesToolDataDelegate
                         {
                             tmpSinkHelper = ((DGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnRemovedDelegate != null) 
-                                        && tmpSinkHelper.m_OnRemovedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnRemovedDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -427,7 +427,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnBeforeAdded event handler.
         /// </summary>
-        public void add_OnBeforeAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler a)
+        public void add_OnBeforeAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler handler)
         {
             IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -447,7 +447,7 @@ namespace GrooveFilesToolDataDelegate
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // The delegate is set after Advise, so a call that arrives before this line is
                 // ignored by the helper.
-                tmpSinkHelper.m_OnBeforeAddedDelegate = a;
+                tmpSinkHelper.m_OnBeforeAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -459,7 +459,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnBeforeAdded event handler.
         /// </summary>
-        public void remove_OnBeforeAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler a)
+        public void remove_OnBeforeAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeAddedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -479,7 +479,7 @@ namespace GrooveFilesToolDataDelegate
                             // Helpers for the other three events have a null delegate here and
                             // never match.
                             if (((tmpSinkHelper.m_OnBeforeAddedDelegate != null) 
-                                        && tmpSinkHelper.m_OnBeforeAddedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnBeforeAddedDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -513,7 +513,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnAfterAdded event handler.
         /// </summary>
-        public void add_OnAfterAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler a)
+        public void add_OnAfterAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler handler)
         {
             IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -529,7 +529,7 @@ namespace GrooveFilesToolDataDelegate
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnAfterAddedDelegate = a;
+                tmpSinkHelper.m_OnAfterAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -541,7 +541,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnAfterAdded event handler.
         /// </summary>
-        public void remove_OnAfterAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler a)
+        public void remove_OnAfterAdded(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterAddedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -559,7 +559,7 @@ namespace GrooveFilesToolDataDelegate
                         {
                             tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnAfterAddedDelegate != null) 
-                                        && tmpSinkHelper.m_OnAfterAddedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnAfterAddedDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -589,7 +589,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnBeforeRemoved event handler.
         /// </summary>
-        public void add_OnBeforeRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler a)
+        public void add_OnBeforeRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler handler)
         {
             IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -605,7 +605,7 @@ namespace GrooveFilesToolDataDelegate
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnBeforeRemovedDelegate = a;
+                tmpSinkHelper.m_OnBeforeRemovedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -617,7 +617,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnBeforeRemoved event handler.
         /// </summary>
-        public void remove_OnBeforeRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler a)
+        public void remove_OnBeforeRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnBeforeRemovedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -635,7 +635,7 @@ namespace GrooveFilesToolDataDelegate
                         {
                             tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnBeforeRemovedDelegate != null) 
-                                        && tmpSinkHelper.m_OnBeforeRemovedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnBeforeRemovedDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -665,7 +665,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Adds the OnAfterRemoved event handler.
         /// </summary>
-        public void add_OnAfterRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler a)
+        public void add_OnAfterRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler handler)
         {
             IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper tmpSinkHelper;
             int tmpCookie;
@@ -681,7 +681,7 @@ namespace GrooveFilesToolDataDelegate
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnAfterRemovedDelegate = a;
+                tmpSinkHelper.m_OnAfterRemovedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -693,7 +693,7 @@ namespace GrooveFilesToolDataDelegate
         /// <summary>
         /// Removes the OnAfterRemoved event handler.
         /// </summary>
-        public void remove_OnAfterRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler a)
+        public void remove_OnAfterRemoved(IGrooveFilesToolDataDelegateSynchronousListener_OnAfterRemovedEventHandler handler)
         {
             int tmpEventSinkCount;
             int tmpIndex;
@@ -711,7 +711,7 @@ namespace GrooveFilesToolDataDelegate
                         {
                             tmpSinkHelper = ((IGrooveFilesToolDataDelegateSynchronousListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnAfterRemovedDelegate != null) 
-                                        && tmpSinkHelper.m_OnAfterRemovedDelegate.Equals(a)))
+                                        && tmpSinkHelper.m_OnAfterRemovedDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);

@@ -80,7 +80,7 @@ namespace GrooveFilesToolDataDelegate {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnAdded(IGrooveFilesToolDataDelegateListener_OnAddedEventHandler a) {
+        public void add_OnAdded(IGrooveFilesToolDataDelegateListener_OnAddedEventHandler handler) {
             IGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateListener_SinkHelper);
             int tmpCookie = default(int);
             bool tmpSucceeded = default(bool);
@@ -103,7 +103,7 @@ namespace GrooveFilesToolDataDelegate {
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 // The delegate is set only after Advise returns. An event arriving in between
                 // finds a null delegate, and the sink ignores it.
-                tmpSinkHelper.m_OnAddedDelegate = a;
+                tmpSinkHelper.m_OnAddedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
@@ -113,7 +113,7 @@ namespace GrooveFilesToolDataDelegate {
             }
         }
         
-        public void remove_OnAdded(IGrooveFilesToolDataDelegateListener_OnAddedEventHandler a) {
+        public void remove_OnAdded(IGrooveFilesToolDataDelegateListener_OnAddedEventHandler handler) {
             int tmpIndex = default(int);
             int tmpLastIndex = default(int);
             IGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateListener_SinkHelper);
@@ -133,7 +133,7 @@ namespace GrooveFilesToolDataDelegate {
                             // remove calls. A handler that was never added matches nothing, and
                             // the call does nothing.
                             if (((tmpSinkHelper.m_OnAddedDelegate != null) 
-                                        && (tmpSinkHelper.m_OnAddedDelegate.Equals(a) != false))) {
+                                        && (tmpSinkHelper.m_OnAddedDelegate.Equals(handler) != false))) {
                                 // The entry leaves the list before Unadvise is called. If Unadvise
                                 // throws, the list no longer refers to a sink that may still be
                                 // advised.
@@ -171,7 +171,7 @@ namespace GrooveFilesToolDataDelegate {
         /// Same sequence as add_OnAdded, but the new sink carries only the OnRemoved delegate. It
         /// shares the same connection point and list.
         /// </summary>
-        public void add_OnRemoved(IGrooveFilesToolDataDelegateListener_OnRemovedEventHandler a) {
+        public void add_OnRemoved(IGrooveFilesToolDataDelegateListener_OnRemovedEventHandler handler) {
             IGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateListener_SinkHelper);
             int tmpCookie = default(int);
             bool tmpSucceeded = default(bool);
@@ -184,7 +184,7 @@ namespace GrooveFilesToolDataDelegate {
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnRemovedDelegate = a;
+                tmpSinkHelper.m_OnRemovedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
@@ -199,7 +199,7 @@ namespace GrooveFilesToolDataDelegate {
         /// handlers in the shared list are skipped but still count toward keeping the connection
         /// point alive.
         /// </summary>
-        public void remove_OnRemoved(IGrooveFilesToolDataDelegateListener_OnRemovedEventHandler a) {
+        public void remove_OnRemoved(IGrooveFilesToolDataDelegateListener_OnRemovedEventHandler handler) {
             int tmpIndex = default(int);
             int tmpLastIndex = default(int);
             IGrooveFilesToolDataDelegateListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateListener_SinkHelper);
@@ -213,7 +213,7 @@ namespace GrooveFilesToolDataDelegate {
                         do {
                             tmpSinkHelper = ((IGrooveFilesToolDataDelegateListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnRemovedDelegate != null) 
-                                        && (tmpSinkHelper.m_OnRemovedDelegate.Equals(a) != false))) {
+                                        && (tmpSinkHelper.m_OnRemovedDelegate.Equals(handler) != false))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((tmpLastIndex > 1)) {
@@ -329,7 +329,7 @@ namespace GrooveFilesToolDataDelegate {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnStateChanged(IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler a) {
+        public void add_OnStateChanged(IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler handler) {
             IGrooveFilesToolDataDelegateDownloadListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateDownloadListener_SinkHelper);
             int tmpCookie = default(int);
             bool tmpSucceeded = default(bool);
@@ -342,7 +342,7 @@ namespace GrooveFilesToolDataDelegate {
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnStateChangedDelegate = a;
+                tmpSinkHelper.m_OnStateChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
@@ -356,7 +356,7 @@ namespace GrooveFilesToolDataDelegate {
         /// Removes the first sink whose delegate equals the handler. The connection point is
         /// released only when that sink was the only entry.
         /// </summary>
-        public void remove_OnStateChanged(IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler a) {
+        public void remove_OnStateChanged(IGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler handler) {
             int tmpIndex = default(int);
             int tmpLastIndex = default(int);
             IGrooveFilesToolDataDelegateDownloadListener_SinkHelper tmpSinkHelper = default(IGrooveFilesToolDataDelegateDownloadListener_SinkHelper);
@@ -370,7 +370,7 @@ namespace GrooveFilesToolDataDelegate {
                         do {
                             tmpSinkHelper = ((IGrooveFilesToolDataDelegateDownloadListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnStateChangedDelegate != null) 
-                                        && (tmpSinkHelper.m_OnStateChangedDelegate.Equals(a) != false))) {
+                                        && (tmpSinkHelper.m_OnStateChangedDelegate.Equals(handler) != false))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((tmpLastIndex > 1)) {
@@ -471,7 +471,7 @@ namespace GrooveFilesToolDataDelegate {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnStateChanged(DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler a) {
+        public void add_OnStateChanged(DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler handler) {
             DGrooveFilesToolDataDelegateDownloadListener_SinkHelper tmpSinkHelper = default(DGrooveFilesToolDataDelegateDownloadListener_SinkHelper);
             int tmpCookie = default(int);
             bool tmpSucceeded = default(bool);
@@ -484,7 +484,7 @@ namespace GrooveFilesToolDataDelegate {
                 tmpCookie = 0;
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnStateChangedDelegate = a;
+                tmpSinkHelper.m_OnStateChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally {
@@ -498,7 +498,7 @@ namespace GrooveFilesToolDataDelegate {
         /// Same removal rule: the first equal delegate is unadvised, and the connection point is
         /// released only when that sink was the last one.
         /// </summary>
-        public void remove_OnStateChanged(DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler a) {
+        public void remove_OnStateChanged(DGrooveFilesToolDataDelegateDownloadListener_OnStateChangedEventHandler handler) {
             int tmpIndex = default(int);
             int tmpLastIndex = default(int);
             DGrooveFilesToolDataDelegateDownloadListener_SinkHelper tmpSinkHelper = default(DGrooveFilesToolDataDelegateDownloadListener_SinkHelper);
@@ -512,7 +512,7 @@ namespace GrooveFilesToolDataDelegate {
                         do {
                             tmpSinkHelper = ((DGrooveFilesToolDataDelegateDownloadListener_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
                             if (((tmpSinkHelper.m_OnStateChangedDelegate != null) 
-                                        && (tmpSinkHelper.m_OnStateChangedDelegate.Equals(a) != false))) {
+                                        && (tmpSinkHelper.m_OnStateChangedDelegate.Equals(handler) != false))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((tmpLastIndex > 1)) {
