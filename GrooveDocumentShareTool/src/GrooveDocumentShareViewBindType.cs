@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Microsoft.Win32;
 namespace GrooveDocumentShareTool
 {
-	#region Style Declarations
 	/// <summary>
 	/// COM callers pass these raw numbers, so keep every value and this Guid unchanged.
 	/// </summary>
@@ -26,5 +24,4 @@ namespace GrooveDocumentShareTool
 
 		GrooveDocumentShareViewBindType_AlternateEngine = 99
 	}
-	#endregion
 }
