@@ -24,9 +24,9 @@ internal sealed class DGroovePropertyChangeListener_EventProvider : GrooveCompon
   private void Init()
   {
     System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-    // This is the same GUID as the GuidAttribute on DGroovePropertyChangeListener, so the point
-    // found is the one that calls sinks through that dispatch interface.
-    System.Guid g_IID_DGroovePropertyChangeListener = new System.Guid(0xc3a7fc22, 0xfa8b, 0x11d3, 0x94, 0xeb, 0x0, 0x50, 0xda, 0xd8, 0x81, 0xe4);
+    // The GuidAttribute on DGroovePropertyChangeListener names the point that calls sinks through
+    // that dispatch interface.
+    System.Guid g_IID_DGroovePropertyChangeListener = typeof(DGroovePropertyChangeListener).GUID;
         
     m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DGroovePropertyChangeListener, out pCP);
     m_ConnectionPoint = pCP;

@@ -24,7 +24,7 @@ internal sealed class IGroovePropertyChangeListener_EventProvider : GrooveCompon
   private void Init()
   {
     System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-    System.Guid g_IID_IGroovePropertyChangeListener = new System.Guid(0x8dd8ffd4, 0xc75d, 0x11d3, 0x80, 0xd5, 0x0, 0x50, 0x04, 0x87, 0x87, 0x8e);
+    System.Guid g_IID_IGroovePropertyChangeListener = typeof(IGroovePropertyChangeListener).GUID;
         
     m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IGroovePropertyChangeListener, out pCP);
     m_ConnectionPoint = pCP;

@@ -35,32 +35,14 @@ namespace GrooveContactServices
 		
 		/// <summary>
 		/// Must run under the lock, after the constructor has set m_ConnectionPointContainer. It
-		/// looks up the connection point for the listener interface identified by the GUID built
-		/// from the bytes below and starts a new empty helper list, replacing any earlier one.
+		/// looks up the connection point for the listener interface identified by its GUID and
+		/// starts a new empty helper list, replacing any earlier one.
 		/// </summary>
 		private void Init()
 		{
 			ComTypes.IConnectionPoint connectionPoint;
 			Guid guid;
-			byte[] guidBytes;
-			guidBytes = new byte[16];
-			guidBytes[0] = 246;
-			guidBytes[1] = 71;
-			guidBytes[2] = 185;
-			guidBytes[3] = 121;
-			guidBytes[4] = 80;
-			guidBytes[5] = 219;
-			guidBytes[6] = 212;
-			guidBytes[7] = 17;
-			guidBytes[8] = 184;
-			guidBytes[9] = 233;
-			guidBytes[10] = 0;
-			guidBytes[11] = 80;
-			guidBytes[12] = 218;
-			guidBytes[13] = 205;
-			guidBytes[14] = 31;
-			guidBytes[15] = 117;
-			guid = new Guid(guidBytes);
+			guid = typeof(DGrooveContactStoreListener).GUID;
 			// If the container has no connection point for this GUID, the failing HRESULT surfaces
 			// as an exception, and the add that called Init registers nothing.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);

@@ -49,23 +49,7 @@ namespace GrooveDocumentShareTool
         void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmpGuid = new System.Guid(new Byte[] {
-                                                      0x0E,
-                                                      0x9E,
-                                                      0x4A,
-                                                      0xFF,
-                                                      0x1A,
-                                                      0x16,
-                                                      0x76,
-                                                      0x44,
-                                                      0x90,
-                                                      0xEB,
-                                                      0x81,
-                                                      0xAA,
-                                                      0x17,
-                                                      0xFA,
-                                                      0x71,
-                                                      0x66} );
+            Guid tmpGuid = typeof(DGrooveDocumentShareCommandSink2).GUID;
 
             m_ConnectionPointContainer.FindConnectionPoint( ref tmpGuid, out pConnectionPoint );
             m_ConnectionPoint = pConnectionPoint;

@@ -18,23 +18,7 @@ namespace GrooveDocumentShareTool
         void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmpGuid = new System.Guid(new Byte[] {
-                                                      0x32,
-                                                      0xFC,
-                                                      0xA7,
-                                                      0xC3,
-                                                      0x8B,
-                                                      0xFA,
-                                                      0xD3,
-                                                      0x11,
-                                                      0x94,
-                                                      0xEB,
-                                                      0x00,
-                                                      0x50,
-                                                      0xDA,
-                                                      0xD8,
-                                                      0x81,
-                                                      0xE4} );
+            Guid tmpGuid = typeof(DGrooveDocumentShareCommandSink).GUID;
 
             // FindConnectionPoint is declared as a void method here, so a failure comes back as an
             // exception thrown from this call.

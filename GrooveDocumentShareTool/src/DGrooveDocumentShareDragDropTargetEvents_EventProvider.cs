@@ -137,7 +137,7 @@ namespace GrooveDocumentShareTool
             IConnectionPoint pCP = null;
             // This identifier must match the source interface the container exposes. If it does
             // not, FindConnectionPoint reports failure and interop throws, so no list is created.
-            Guid TempGUID = new Guid("82ff3e54-6eef-11d4-8f70-0050dacd1f80");
+            Guid TempGUID = typeof(DGrooveDocumentShareDragDropTargetEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();

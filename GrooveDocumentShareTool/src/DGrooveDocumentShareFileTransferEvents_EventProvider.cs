@@ -37,11 +37,7 @@ namespace GrooveDocumentShareTool
 
 			// Interface id of the outgoing event interface; it must match what the COM source
 			// exposes or no connection point is found.
-			Guid guid = new Guid(new byte[] {
-				0x5b, 0x3e, 0xff, 0x82,
-				0xef, 0x6e, 0xd4, 0x11,
-				0x8f, 0x70, 0x00, 0x50,
-				0xda, 0xcd, 0x1f, 0x80 });
+			Guid guid = typeof(DGrooveDocumentShareFileTransferEvents).GUID;
 
 			// If the source has no such connection point this call fails, so Init throws before
 			// any helper is added.

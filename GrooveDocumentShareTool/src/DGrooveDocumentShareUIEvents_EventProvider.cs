@@ -39,7 +39,7 @@ namespace GrooveDocumentShareTool
             IConnectionPoint tmpConnectionPoint = null;
             // The interface id of the UI event interface. It has to match the id the source
             // exposes, or FindConnectionPoint fails and no handler is ever called.
-            Guid tmpIID = new Guid(0x82ff3e57, 0x6eef, 0x11d4, 0x8f, 0x70, 0x00, 0x50, 0xda, 0xcd, 0x1f, 0x80);
+            Guid tmpIID = typeof(DGrooveDocumentShareUIEvents).GUID;
             // This throws if the source has no connection point for this id. In that case Init
             // stops before the helper list is created and the subscription fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);

@@ -181,28 +181,7 @@ namespace GrooveDocumentShareTool
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			connectionPoint = null;
 			System.Guid sinkGuid;
-			byte[] guidBytes;
-			// The sink interface identifier is built from these 16 bytes in the byte order that
-			// the Guid byte-array constructor expects. Changing any byte makes the lookup ask for
-			// a different interface.
-			guidBytes = new byte[16];
-			guidBytes[0] = 1;
-			guidBytes[1] = 197;
-			guidBytes[2] = 126;
-			guidBytes[3] = 77;
-			guidBytes[4] = 204;
-			guidBytes[5] = 230;
-			guidBytes[6] = 210;
-			guidBytes[7] = 17;
-			guidBytes[8] = 135;
-			guidBytes[9] = 30;
-			guidBytes[10] = 0;
-			guidBytes[11] = 128;
-			guidBytes[12] = 199;
-			guidBytes[13] = 134;
-			guidBytes[14] = 143;
-			guidBytes[15] = 111;
-			sinkGuid = new System.Guid(guidBytes);
+			sinkGuid = typeof(IGrooveDocumentShareCommandSink).GUID;
 			{
 				// The lookup returns its connection point through the out parameter.
 				m_ConnectionPointContainer.FindConnectionPoint(ref sinkGuid, out connectionPoint);

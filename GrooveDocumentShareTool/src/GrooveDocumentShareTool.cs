@@ -137,26 +137,9 @@ internal sealed class IGrooveDocumentShareUIEvents_EventProvider : IGrooveDocume
     private void Init() {
         global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
         System.Guid tmpGuid;
-        // The sixteen bytes form the interface identifier of the outgoing event interface that
-        // FindConnectionPoint looks up. They must match it byte for byte, or the lookup fails.
-        byte[] array = new System.Byte[16];
-        array[0] = 128;
-        array[1] = 214;
-        array[2] = 225;
-        array[3] = 171;
-        array[4] = 220;
-        array[5] = 18;
-        array[6] = 211;
-        array[7] = 17;
-        array[8] = 135;
-        array[9] = 104;
-        array[10] = 0;
-        array[11] = 128;
-        array[12] = 199;
-        array[13] = 134;
-        array[14] = 143;
-        array[15] = 111;
-        tmpGuid = new System.Guid(array);
+        // The interface identifier of the outgoing event interface that FindConnectionPoint looks
+        // up.
+        tmpGuid = typeof(IGrooveDocumentShareUIEvents).GUID;
         // If the container exposes no connection point for this identifier, the call reports
         // failure and the exception propagates out of the add method. Nothing is added in that
         // case.

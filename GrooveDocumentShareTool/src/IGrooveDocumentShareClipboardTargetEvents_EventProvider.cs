@@ -32,9 +32,8 @@ using System.Collections;
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			// Interface ID of the clipboard-target event interface, built from its raw bytes.
-			Guid IID_IGrooveDocumentShareClipboardTargetEvents = new Guid(new byte[]{0x9D, 0xAC, 0x81, 0xd4, 0xA1, 0x6F, 
-								0xD4, 0x11, 0x8F, 0x71, 0x00, 0x50, 0xDA, 0xCD,0x1F, 0x80});
+			// Interface ID of the clipboard-target event interface.
+			Guid IID_IGrooveDocumentShareClipboardTargetEvents = typeof(IGrooveDocumentShareClipboardTargetEvents).GUID;
 
             // Fails through the COM call if the container does not expose this interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IGrooveDocumentShareClipboardTargetEvents, out pCP);

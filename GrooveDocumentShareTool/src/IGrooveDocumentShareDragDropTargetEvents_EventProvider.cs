@@ -25,7 +25,7 @@ namespace GrooveDocumentShareTool
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID of the outgoing event interface; it must match the one the COM source
             // exposes or FindConnectionPoint fails.
-            Guid IID_IGrooveDocumentShareDragDropTargetEvents = new Guid(new byte[] { 240, 0x5b, 0x4c, 0xee, 0xff, 0x95, 0xd3, 0x11, 0x88, 0x5f, 0x0, 0x80, 0xc7, 0x86, 0x8f, 0x6f });
+            Guid IID_IGrooveDocumentShareDragDropTargetEvents = typeof(IGrooveDocumentShareDragDropTargetEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IGrooveDocumentShareDragDropTargetEvents, out pCP);
             this.m_ConnectionPoint = pCP;
             // The helper list is recreated here, so it is non-null exactly while a connection

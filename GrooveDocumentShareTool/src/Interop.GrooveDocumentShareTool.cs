@@ -23,10 +23,9 @@ namespace GrooveDocumentShareTool
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The byte array is the interface id of the sink in the 16-byte layout the
-            // Guid(byte[]) constructor expects. It must match the id the container publishes, or
+            // The interface id of the sink. It must match the id the container publishes, or
             // FindConnectionPoint finds no connection point.
-            System.Guid g_IID_IGrooveDocumentShareCommandSink2 = new System.Guid(new byte[] { 223, 3, 18, 16, 27, 202, 105, 71, 140, 37, 208, 234, 179, 135, 193, 89 });
+            System.Guid g_IID_IGrooveDocumentShareCommandSink2 = typeof(IGrooveDocumentShareCommandSink2).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IGrooveDocumentShareCommandSink2, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -209,9 +208,8 @@ namespace GrooveDocumentShareTool
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // This is the interface id of the file transfer sink as 16 bytes in Guid(byte[])
-            // order.
-            System.Guid g_IID_IGrooveDocumentShareFileTransferEvents = new System.Guid(new byte[] { 177, 150, 97, 54, 254, 151, 211, 17, 136, 100, 0, 128, 199, 134, 143, 111 });
+            // This is the interface id of the file transfer sink.
+            System.Guid g_IID_IGrooveDocumentShareFileTransferEvents = typeof(IGrooveDocumentShareFileTransferEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IGrooveDocumentShareFileTransferEvents, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -513,9 +511,8 @@ namespace GrooveDocumentShareTool
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // This is the interface id of the clipboard target sink as 16 bytes in Guid(byte[])
-            // order.
-            System.Guid g_IID_DGrooveDocumentShareClipboardTargetEvents = new System.Guid(new byte[] { 152, 172, 129, 212, 161, 111, 212, 17, 143, 113, 0, 80, 218, 205, 31, 128 });
+            // This is the interface id of the clipboard target sink.
+            System.Guid g_IID_DGrooveDocumentShareClipboardTargetEvents = typeof(DGrooveDocumentShareClipboardTargetEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DGrooveDocumentShareClipboardTargetEvents, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -30,25 +30,7 @@ namespace GrooveDynamicsMgr
             IConnectionPoint ppCP = null;
             // Interface ID passed to FindConnectionPoint; a source without this connection point
             // makes the lookup throw before any field is set.
-            Guid riid = new Guid(new byte[16]
-            {
-                138,
-                129,
-                216,
-                245,
-                49,
-                88,
-                22,
-                72,
-                143,
-                193,
-                242,
-                120,
-                207,
-                72,
-                135,
-                229
-            });
+            Guid riid = typeof(DGrooveDynamicsManagerSink2).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();

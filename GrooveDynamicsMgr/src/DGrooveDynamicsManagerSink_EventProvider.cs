@@ -30,25 +30,7 @@ namespace GrooveDynamicsMgr
             IConnectionPoint ppCP = null;
             // Interface ID handed to FindConnectionPoint; if the source has no connection point
             // for it, the call throws and no field is set.
-            Guid riid = new Guid(new byte[16]
-            {
-                125,
-                162,
-                155,
-                136,
-                227,
-                48,
-                212,
-                17,
-                128,
-                213,
-                0,
-                192,
-                79,
-                104,
-                43,
-                166
-            });
+            Guid riid = typeof(DGrooveDynamicsManagerSink).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();

@@ -29,25 +29,7 @@ namespace GrooveDynamicsMgr
             IConnectionPoint ppCP = null;
             // Interface ID that selects the endpoint connection point; FindConnectionPoint throws
             // if the source does not offer it.
-            Guid riid = new Guid(new byte[16]
-            {
-                105,
-                93,
-                96,
-                15,
-                145,
-                46,
-                1,
-                74,
-                173,
-                193,
-                73,
-                33,
-                114,
-                74,
-                174,
-                21
-            });
+            Guid riid = typeof(IGrooveDynamicsManagerSink2).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();

@@ -28,27 +28,9 @@ namespace GrooveDynamicsMgr
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            // Bytes of the interface ID used for FindConnectionPoint; they must match a connection
-            // point the source exposes, or the lookup throws.
-            Guid riid = new Guid(new byte[16]
-            {
-                124,
-                162,
-                155,
-                136,
-                227,
-                48,
-                212,
-                17,
-                128,
-                213,
-                0,
-                192,
-                79,
-                104,
-                43,
-                166
-            });
+            // Interface ID used for FindConnectionPoint; it must match a connection point the
+            // source exposes, or the lookup throws.
+            Guid riid = typeof(IGrooveDynamicsManagerSink).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();

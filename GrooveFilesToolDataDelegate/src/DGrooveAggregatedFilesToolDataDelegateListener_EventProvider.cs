@@ -34,9 +34,9 @@ namespace GrooveFilesToolDataDelegate
          // Getting the connectionPoint object for the events we want
          // to source from the coclass
          System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-         // Interface ID of the outgoing event interface, built from its fixed 16-byte form.
+         // Interface ID of the outgoing event interface.
          // FindConnectionPoint fails if the source object does not expose this interface.
-         System.Guid eventsGuid = new System.Guid(new byte[] {97,8,171,240,218,211,29,76,131,126,35,123,24,146,158,90}); //DIID__GrooveAggregatedFilesToolDataDelegateListener;
+         System.Guid eventsGuid = typeof(DGrooveAggregatedFilesToolDataDelegateListener).GUID; //DIID__GrooveAggregatedFilesToolDataDelegateListener;
          m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
          // Kept for every later Advise and Unadvise call, and released only when the last sink is
          // removed.

@@ -63,26 +63,10 @@ namespace GrooveFilesToolDataDelegate
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                    201,
-                    113,
-                    47,
-                    232,
-                    14,
-                    111,
-                    63,
-                    66,
-                    151,
-                    215,
-                    86,
-                    52,
-                    215,
-                    27,
-                    153,
-                    41});
+            System.Guid tmpIID = typeof(DGrooveFilesToolDataDelegateListener).GUID;
             // The container is asked for the connection point of the listener interface whose IID
-            // is in the bytes above. If it does not support that interface, no connection point
-            // comes back and Advise fails in the caller.
+            // is given above. If it does not support that interface, no connection point comes
+            // back and Advise fails in the caller.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmp);
             this.m_ConnectionPoint = tmp;
             // The list is created together with the connection point, so both are null or both are
@@ -402,23 +386,7 @@ namespace GrooveFilesToolDataDelegate
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                    228,
-                    39,
-                    205,
-                    173,
-                    54,
-                    205,
-                    130,
-                    77,
-                    169,
-                    189,
-                    131,
-                    0,
-                    138,
-                    210,
-                    214,
-                    52});
+            System.Guid tmpIID = typeof(IGrooveFilesToolDataDelegateSynchronousListener).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmp);
             this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

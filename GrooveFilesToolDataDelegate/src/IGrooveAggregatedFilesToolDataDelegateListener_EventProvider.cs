@@ -30,23 +30,7 @@ namespace GrooveFilesToolDataDelegate
         private void Init()
         {
             IConnectionPoint pCP = null;
-            System.Guid eventsGuid = new System.Guid(new byte[] {
-                        8, 
-                        8, 
-                        40, 
-                        53, 
-                        9, 
-                        90, 
-                        182, 
-                        64, 
-                        162, 
-                        191, 
-                        47, 
-                        231, 
-                        1, 
-                        55, 
-                        48, 
-                        236});
+            System.Guid eventsGuid = typeof(IGrooveAggregatedFilesToolDataDelegateListener).GUID;
             // If the container does not support this event interface, the COM call fails and the
             // exception leaves the provider in its previous state.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);

@@ -33,27 +33,9 @@ namespace GrooveFilesToolDataDelegate {
             // That is the case before the first add and again after the last remove has released
             // the connection point.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint TmpConnectionPoint;
-            // The identifier of the outgoing event interface is built from a fixed sixteen-byte
-            // array, and the Guid byte-array constructor needs exactly sixteen bytes. The
-            // resulting value is the key the container is asked for below, so it has to name an
-            // interface the source actually fires.
-            System.Guid TmpEventGuid = new System.Guid(new byte[] {
-                        164,
-                        194,
-                        57,
-                        88,
-                        191,
-                        213,
-                        166,
-                        79,
-                        174,
-                        185,
-                        243,
-                        93,
-                        178,
-                        139,
-                        252,
-                        195});
+            // The identifier of the outgoing event interface is the key the container is asked
+            // for below, so it has to name an interface the source actually fires.
+            System.Guid TmpEventGuid = typeof(IGrooveAggregatedFilesToolDataDelegateSynchronousListener).GUID;
             // A failing HRESULT from FindConnectionPoint reaches .NET as an exception. That
             // happens before either field is assigned, so m_ConnectionPoint stays null, no list is
             // made, and the calling add_ method passes the error on without registering anything.

@@ -62,19 +62,13 @@ namespace GrooveFilesToolDataDelegate {
         
         /// <summary>
         /// Called lazily under the lock from the add_ methods. It looks up the connection point
-        /// whose IID is built from the bytes below, and starts an empty sink list.
+        /// of the listener's IID, and starts an empty sink list.
         /// FindConnectionPoint throws if the container has no such point, and then neither field is
         /// set.
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmpIID = default(System.Guid);
-            unchecked {
-                // These bytes are passed to the Guid byte-array constructor as the event interface
-                // IID. Any change here makes FindConnectionPoint look up a different interface.
-                tmpIID = new System.Guid(new byte[] {
-                            125, 52, 245, 9, 130, 80, 138, 65, 141, 255, 117, 218, 90, 127, 122, 73});
-            }
+            System.Guid tmpIID = typeof(IGrooveFilesToolDataDelegateListener).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -318,12 +312,8 @@ namespace GrooveFilesToolDataDelegate {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmpIID = default(System.Guid);
-            unchecked {
-                // This IID selects the download listener connection point on the same container.
-                tmpIID = new System.Guid(new byte[] {
-                            251, 72, 121, 67, 119, 237, 156, 65, 135, 103, 82, 14, 235, 7, 211, 158});
-            }
+            // This IID selects the download listener connection point on the same container.
+            System.Guid tmpIID = typeof(IGrooveFilesToolDataDelegateDownloadListener).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -461,11 +451,7 @@ namespace GrooveFilesToolDataDelegate {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmpIID = default(System.Guid);
-            unchecked {
-                tmpIID = new System.Guid(new byte[] {
-                            188, 82, 50, 96, 99, 248, 239, 72, 130, 24, 126, 88, 67, 99, 142, 65});
-            }
+            System.Guid tmpIID = typeof(DGrooveFilesToolDataDelegateDownloadListener).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -43,9 +43,9 @@ namespace GrooveWin32UI {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint lconnectionPoint = null;
-            // The interface ID of the event interface, given as raw GUID bytes; it must match the
-            // source interface the container exposes, or FindConnectionPoint finds nothing.
-            System.Guid lIID_IGrooveDeviceImageAsyncEvents = new System.Guid(new byte[] { 0x60, 0xe9, 0xf, 0x20, 0x97, 0x64, 0xd4, 0x11, 0xbb, 0x93, 0x0, 0x1, 0x2, 0x46, 0xb3, 0xe5 });
+            // The interface ID of the event interface; it must match the source interface the
+            // container exposes, or FindConnectionPoint finds nothing.
+            System.Guid lIID_IGrooveDeviceImageAsyncEvents = typeof(IGrooveDeviceImageAsyncEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref lIID_IGrooveDeviceImageAsyncEvents, out lconnectionPoint);
             m_ConnectionPoint = lconnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
