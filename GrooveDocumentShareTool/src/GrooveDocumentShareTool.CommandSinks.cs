@@ -32,9 +32,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnBrowseFolderDelegate != null)
 			{
 				m_OnBrowseFolderDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnCreateFolder(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -42,9 +40,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnCreateFolderDelegate != null)
 			{
 				m_OnCreateFolderDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnFolderViewStyleChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, GrooveDocumentShareTool.GrooveFolderViewStyle d)
@@ -52,9 +48,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnFolderViewStyleChangeDelegate != null)
 			{
 				m_OnFolderViewStyleChangeDelegate(a, b, c, d);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnAddShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -62,9 +56,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnAddShareObjectDelegate != null)
 			{
 				m_OnAddShareObjectDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnDeleteShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -72,9 +64,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnDeleteShareObjectDelegate != null)
 			{
 				m_OnDeleteShareObjectDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnReplaceShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -82,9 +72,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnReplaceShareObjectDelegate != null)
 			{
 				m_OnReplaceShareObjectDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnRenameShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, string d, string e)
@@ -92,9 +80,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnRenameShareObjectDelegate != null)
 			{
 				m_OnRenameShareObjectDelegate(a, b, c, d, e);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnFolderViewSortChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, GrooveDocumentShareTool.GrooveFolderViewColumn d, GrooveDocumentShareTool.GrooveFolderViewSortType e)
@@ -102,9 +88,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnFolderViewSortChangeDelegate != null)
 			{
 				m_OnFolderViewSortChangeDelegate(a, b, c, d, e);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnChangeLastModifiedTime(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -112,9 +96,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnChangeLastModifiedTimeDelegate != null)
 			{
 				m_OnChangeLastModifiedTimeDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnChangeFileContents(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
@@ -122,9 +104,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnChangeFileContentsDelegate != null)
 			{
 				m_OnChangeFileContentsDelegate(a, b, c);
-				return ;
 			}
-			return ;
 		}
 		
 		public void OnConflict(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, string d)
@@ -132,9 +112,7 @@ namespace GrooveDocumentShareTool
 			if (m_OnConflictDelegate != null)
 			{
 				m_OnConflictDelegate(a, b, c, d);
-				return ;
 			}
-			return ;
 		}
 		/// <summary>
 		/// Internal, so only the event provider in this assembly creates helpers. Every helper
@@ -154,7 +132,6 @@ namespace GrooveDocumentShareTool
 			m_OnChangeLastModifiedTimeDelegate = null;
 			m_OnChangeFileContentsDelegate = null;
 			m_OnConflictDelegate = null;
-			return ;
 		}
 	}
 	
@@ -190,7 +167,6 @@ namespace GrooveDocumentShareTool
 				// list to null.
 				m_aEventSinkHelpers = new System.Collections.ArrayList();
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -232,7 +208,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -302,7 +277,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -335,7 +309,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -387,7 +360,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -420,7 +392,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -472,7 +443,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -505,7 +475,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -557,7 +526,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -590,7 +558,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -643,7 +610,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -676,7 +642,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -729,7 +694,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -762,7 +726,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -815,7 +778,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -848,7 +810,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -900,7 +861,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -933,7 +893,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -985,7 +944,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -1018,7 +976,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -1070,7 +1027,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -1103,7 +1059,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		/// <summary>
@@ -1155,7 +1110,6 @@ namespace GrooveDocumentShareTool
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-			return ;
 		}
 		
 		public IGrooveDocumentShareCommandSink_EventProvider(object container)
@@ -1164,7 +1118,6 @@ namespace GrooveDocumentShareTool
 			// container. No connection point is looked up here; that waits until the first
 			// subscription.
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
-			return ;
 		}
 		
 		public void Dispose()
@@ -1173,7 +1126,6 @@ namespace GrooveDocumentShareTool
 			// Suppressing finalization after the explicit cleanup keeps the finalizer from running
 			// a second time.
 			System.GC.SuppressFinalize(this);
-			return ;
 		}
 
 		/// <summary>
@@ -1284,16 +1236,13 @@ namespace GrooveDocumentShareTool
 			if (m_OnChangeFileContents2Delegate != null)
 			{
 				m_OnChangeFileContents2Delegate(i_pEngine, i_ParentID, i_ShareObjectID, i_LocallyGenerated);
-				return ;
 			}
-			return ;
 		}
 
 		internal IGrooveDocumentShareCommandSink2_SinkHelper()
 		{
 			m_dwCookie = 0;
 			m_OnChangeFileContents2Delegate = null;
-			return ;
 		}
 	}
 }
