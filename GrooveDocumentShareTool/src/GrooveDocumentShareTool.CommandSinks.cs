@@ -27,91 +27,91 @@ namespace GrooveDocumentShareTool
 		/// Each callback forwards its arguments unchanged to the stored delegate. When no delegate
 		/// is stored, the call is a no-op and does not throw.
 		/// </summary>
-		public void OnBrowseFolder(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnBrowseFolder(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrSubpath)
 		{
 			if (m_OnBrowseFolderDelegate != null)
 			{
-				m_OnBrowseFolderDelegate(a, b, c);
+				m_OnBrowseFolderDelegate(engine, bstrFolderID, bstrSubpath);
 			}
 		}
 		
-		public void OnCreateFolder(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnCreateFolder(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrSubpath)
 		{
 			if (m_OnCreateFolderDelegate != null)
 			{
-				m_OnCreateFolderDelegate(a, b, c);
+				m_OnCreateFolderDelegate(engine, bstrFolderID, bstrSubpath);
 			}
 		}
 		
-		public void OnFolderViewStyleChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, GrooveDocumentShareTool.GrooveFolderViewStyle d)
+		public void OnFolderViewStyleChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrSubpath, GrooveDocumentShareTool.GrooveFolderViewStyle eStyle)
 		{
 			if (m_OnFolderViewStyleChangeDelegate != null)
 			{
-				m_OnFolderViewStyleChangeDelegate(a, b, c, d);
+				m_OnFolderViewStyleChangeDelegate(engine, bstrFolderID, bstrSubpath, eStyle);
 			}
 		}
 		
-		public void OnAddShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnAddShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath)
 		{
 			if (m_OnAddShareObjectDelegate != null)
 			{
-				m_OnAddShareObjectDelegate(a, b, c);
+				m_OnAddShareObjectDelegate(engine, bstrFolderID, bstrPath);
 			}
 		}
 		
-		public void OnDeleteShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnDeleteShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath)
 		{
 			if (m_OnDeleteShareObjectDelegate != null)
 			{
-				m_OnDeleteShareObjectDelegate(a, b, c);
+				m_OnDeleteShareObjectDelegate(engine, bstrFolderID, bstrPath);
 			}
 		}
 		
-		public void OnReplaceShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnReplaceShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath)
 		{
 			if (m_OnReplaceShareObjectDelegate != null)
 			{
-				m_OnReplaceShareObjectDelegate(a, b, c);
+				m_OnReplaceShareObjectDelegate(engine, bstrFolderID, bstrPath);
 			}
 		}
 		
-		public void OnRenameShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, string d, string e)
+		public void OnRenameShareObject(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrOldPath, string bstrNewPath, string bstrReserved)
 		{
 			if (m_OnRenameShareObjectDelegate != null)
 			{
-				m_OnRenameShareObjectDelegate(a, b, c, d, e);
+				m_OnRenameShareObjectDelegate(engine, bstrFolderID, bstrOldPath, bstrNewPath, bstrReserved);
 			}
 		}
 		
-		public void OnFolderViewSortChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, GrooveDocumentShareTool.GrooveFolderViewColumn d, GrooveDocumentShareTool.GrooveFolderViewSortType e)
+		public void OnFolderViewSortChange(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrSubpath, GrooveDocumentShareTool.GrooveFolderViewColumn eColumn, GrooveDocumentShareTool.GrooveFolderViewSortType eType)
 		{
 			if (m_OnFolderViewSortChangeDelegate != null)
 			{
-				m_OnFolderViewSortChangeDelegate(a, b, c, d, e);
+				m_OnFolderViewSortChangeDelegate(engine, bstrFolderID, bstrSubpath, eColumn, eType);
 			}
 		}
 		
-		public void OnChangeLastModifiedTime(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnChangeLastModifiedTime(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath)
 		{
 			if (m_OnChangeLastModifiedTimeDelegate != null)
 			{
-				m_OnChangeLastModifiedTimeDelegate(a, b, c);
+				m_OnChangeLastModifiedTimeDelegate(engine, bstrFolderID, bstrPath);
 			}
 		}
 		
-		public void OnChangeFileContents(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c)
+		public void OnChangeFileContents(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath)
 		{
 			if (m_OnChangeFileContentsDelegate != null)
 			{
-				m_OnChangeFileContentsDelegate(a, b, c);
+				m_OnChangeFileContentsDelegate(engine, bstrFolderID, bstrPath);
 			}
 		}
 		
-		public void OnConflict(GrooveDocumentShareTool.IGrooveDocumentShareEngine a, string b, string c, string d)
+		public void OnConflict(GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, string bstrFolderID, string bstrPath, string bstrReserved)
 		{
 			if (m_OnConflictDelegate != null)
 			{
-				m_OnConflictDelegate(a, b, c, d);
+				m_OnConflictDelegate(engine, bstrFolderID, bstrPath, bstrReserved);
 			}
 		}
 		/// <summary>

@@ -11,51 +11,51 @@ namespace GrooveDocumentShareTool
     public interface IGrooveDocumentShareCommandSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnBrowseFolder([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnBrowseFolder([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnCreateFolder([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnCreateFolder([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFolderViewStyleChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In] GrooveDocumentShareTool.GrooveFolderViewStyle d);
+        void OnFolderViewStyleChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath, [In] GrooveDocumentShareTool.GrooveFolderViewStyle eStyle);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnAddShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnAddShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnDeleteShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnDeleteShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnReplaceShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnReplaceShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnRenameShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In, MarshalAs(UnmanagedType.BStr)] string d, [In, MarshalAs(UnmanagedType.BStr)] string e);
+        void OnRenameShareObject([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrOldPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrNewPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrReserved);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnFolderViewSortChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In] GrooveDocumentShareTool.GrooveFolderViewColumn d, [In] GrooveDocumentShareTool.GrooveFolderViewSortType e);
+        void OnFolderViewSortChange([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath, [In] GrooveDocumentShareTool.GrooveFolderViewColumn eColumn, [In] GrooveDocumentShareTool.GrooveFolderViewSortType eType);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChangeLastModifiedTime([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnChangeLastModifiedTime([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChangeFileContents([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+        void OnChangeFileContents([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnConflict([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In, MarshalAs(UnmanagedType.BStr)] string d);
+        void OnConflict([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrReserved);
     }
 
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnBrowseFolderEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnCreateFolderEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnCreateFolderEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In] GrooveDocumentShareTool.GrooveFolderViewStyle d);
+    public delegate void IGrooveDocumentShareCommandSink_OnFolderViewStyleChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath, [In] GrooveDocumentShareTool.GrooveFolderViewStyle eStyle);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnAddShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnDeleteShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnReplaceShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In, MarshalAs(UnmanagedType.BStr)] string d, [In, MarshalAs(UnmanagedType.BStr)] string e);
+    public delegate void IGrooveDocumentShareCommandSink_OnRenameShareObjectEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrOldPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrNewPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrReserved);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In] GrooveDocumentShareTool.GrooveFolderViewColumn d, [In] GrooveDocumentShareTool.GrooveFolderViewSortType e);
+    public delegate void IGrooveDocumentShareCommandSink_OnFolderViewSortChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrSubpath, [In] GrooveDocumentShareTool.GrooveFolderViewColumn eColumn, [In] GrooveDocumentShareTool.GrooveFolderViewSortType eType);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnChangeLastModifiedTimeEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c);
+    public delegate void IGrooveDocumentShareCommandSink_OnChangeFileContentsEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath);
     [ComVisible(false)]
-    public delegate void IGrooveDocumentShareCommandSink_OnConflictEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, MarshalAs(UnmanagedType.BStr)] string c, [In, MarshalAs(UnmanagedType.BStr)] string d);
+    public delegate void IGrooveDocumentShareCommandSink_OnConflictEventHandler([In, MarshalAs(UnmanagedType.Interface)] GrooveDocumentShareTool.IGrooveDocumentShareEngine engine, [In, MarshalAs(UnmanagedType.BStr)] string bstrFolderID, [In, MarshalAs(UnmanagedType.BStr)] string bstrPath, [In, MarshalAs(UnmanagedType.BStr)] string bstrReserved);
 
     /// <summary>
     /// The managed event view of IGrooveDocumentShareCommandSink; on a host object the runtime creates
